@@ -1,0 +1,58 @@
+namespace Integration.Fornecedores.Calsalia.srLoginDev {
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    using System.ServiceModel;
+
+
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [MessageContract(WrapperName = "LoginWSService___Login2Response", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
+    public class Login2Response {
+
+        [MessageHeaderAttribute(Namespace = "http://tempuri.org/")]
+        public Integration.Fornecedores.Calsalia.srLoginDev.ROClientIDHeader ROClientIDHeader;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)]
+        public bool Result;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 1)]
+        public string strNom;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 2)]
+        public string strCodAge;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 3)]
+        public string strCodCR;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 4)]
+        public string strTipo;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 5)]
+        public string strVersion;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 6)]
+        public string strError;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 7)]
+        public string strSesion;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 8)]
+        public string strURLDetSegEnv;
+
+        public Login2Response() {
+        }
+
+        public Login2Response(Integration.Fornecedores.Calsalia.srLoginDev.ROClientIDHeader ROClientIDHeader, bool Result, string strNom, string strCodAge, string strCodCR, string strTipo, string strVersion, string strError, string strSesion, string strURLDetSegEnv) {
+            this.ROClientIDHeader = ROClientIDHeader;
+            this.Result = Result;
+            this.strNom = strNom;
+            this.strCodAge = strCodAge;
+            this.strCodCR = strCodCR;
+            this.strTipo = strTipo;
+            this.strVersion = strVersion;
+            this.strError = strError;
+            this.strSesion = strSesion;
+            this.strURLDetSegEnv = strURLDetSegEnv;
+        }
+    }
+}

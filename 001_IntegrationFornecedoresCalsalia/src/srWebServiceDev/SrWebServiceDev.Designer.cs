@@ -1,0 +1,590 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ServiceModel;
+namespace Integration.Fornecedores.Calsalia.srWebServiceDev
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="WebServService___GrabaEnvio24Response", WrapperNamespace="http://tempuri.org/", 
+        IsWrapped=true)]
+    public class GrabaEnvio24Response
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
+        public ROClientIDHeader ROClientIDHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string strAlbaranOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public double dPesoVolOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public double dPesoVolpesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public double dAltoVolpesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public double dAnchoVolpesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public double dLargoVolpesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=6)]
+        public double dPesoVolVolpesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=7)]
+        public System.DateTime dtFecEntrOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=8)]
+        public string strTipoEnvOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=9)]
+        public System.DateTime dtFecHoraAltaOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=10)]
+        public double dKmsManOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=11)]
+        public bool boTecleDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=12)]
+        public string strCodAgeDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=13)]
+        public string strCodProDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=14)]
+        public double dPorteDebOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=15)]
+        public string strGuidOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=16)]
+        public string strCodSalRutaOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=17)]
+        public string strCPDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=18)]
+        public string strCodPaisOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=19)]
+        public bool boEnvioAgrupadoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=20)]
+        public string strCargosAduanerosOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=21)]
+        public System.DateTime dtFechaOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=22)]
+        public string strCodDirAgrupDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=23)]
+        public int intBultosAnteriorOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=24)]
+        public int intBultosPosteriorOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=25)]
+        public string strContenidoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=26)]
+        public string strCodPuntoRecOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=27)]
+        public string strRefAgrupaFactOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=28)]
+        public string strPobDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=29)]
+        public string strCodPuntoConvenienciaOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=30)]
+        public string strNumEnvioIntOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=31)]
+        public string strEtiquetaOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=32)]
+        public string strCodAgeCargoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=33)]
+        public string strCodAgeOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=34)]
+        public string strCodTipoServOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=35)]
+        public string strCodCliOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=36)]
+        public string strNomOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=37)]
+        public string strTipoViaOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=38)]
+        public string strDirOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=39)]
+        public string strNumOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=40)]
+        public string strPisoOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=41)]
+        public string strPobOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=42)]
+        public string strTlfOriOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=43)]
+        public string strNomDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=44)]
+        public string strTipoViaDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=45)]
+        public string strDirDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=46)]
+        public string strNumDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=47)]
+        public string strPisoDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=48)]
+        public string strTlfDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=49)]
+        public int intBulOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=50)]
+        public double dReembolsoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=51)]
+        public double dCobCliOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=52)]
+        public double dAnticipoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=53)]
+        public string strObsOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=54)]
+        public bool boSabadoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=55)]
+        public bool boRetornoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=56)]
+        public bool boGestDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=57)]
+        public bool boAcuseOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=58)]
+        public string strRefOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=59)]
+        public string strPersContactoOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=60)]
+        public string strUltDirDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=61)]
+        public string strUltViaDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=62)]
+        public string strUltNumDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=63)]
+        public string strUltPisoDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=64)]
+        public string strUltPobDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=65)]
+        public string strUltCPDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=66)]
+        public string strCodAgeImprOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=67)]
+        public string strNomAgeDesOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=68)]
+        public string strDesTipoServOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=69)]
+        public string strDesSalRutaOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=70)]
+        public string strNomCliOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=71)]
+        public double dPesoMayorOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=72)]
+        public System.DateTime dtHoraEntrIniOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=73)]
+        public System.DateTime dtHoraEntrFinOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=74)]
+        public string strCodCliDepOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=75)]
+        public string strNomCliDepOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=76)]
+        public string strTipoImprOut;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=77)]
+        public string strNomPaisOut;
+        
+        public GrabaEnvio24Response()
+        {
+        }
+        
+        public GrabaEnvio24Response(ROClientIDHeader ROClientIDHeader, string strAlbaranOut, double dPesoVolOriOut, double dPesoVolpesOut, double dAltoVolpesOut, double dAnchoVolpesOut, double dLargoVolpesOut, double dPesoVolVolpesOut, System.DateTime dtFecEntrOut, string strTipoEnvOut, System.DateTime dtFecHoraAltaOut, double dKmsManOut, bool boTecleDesOut, string strCodAgeDesOut, string strCodProDesOut, double dPorteDebOut, string strGuidOut, string strCodSalRutaOut, string strCPDesOut, string strCodPaisOut, bool boEnvioAgrupadoOut, string strCargosAduanerosOut, System.DateTime dtFechaOut, string strCodDirAgrupDesOut, int intBultosAnteriorOut, int intBultosPosteriorOut, string strContenidoOut, string strCodPuntoRecOut, string strRefAgrupaFactOut, string strPobDesOut, string strCodPuntoConvenienciaOut, string strNumEnvioIntOut, string strEtiquetaOut, string strCodAgeCargoOut, string strCodAgeOriOut, string strCodTipoServOut, string strCodCliOut, string strNomOriOut, string strTipoViaOriOut, string strDirOriOut, string strNumOriOut, string strPisoOriOut, string strPobOriOut, string strTlfOriOut, string strNomDesOut, string strTipoViaDesOut, string strDirDesOut, string strNumDesOut, string strPisoDesOut, string strTlfDesOut, int intBulOut, double dReembolsoOut, double dCobCliOut, double dAnticipoOut, string strObsOut, bool boSabadoOut, bool boRetornoOut, bool boGestDesOut, bool boAcuseOut, string strRefOut, string strPersContactoOut, string strUltDirDesOut, string strUltViaDesOut, string strUltNumDesOut, string strUltPisoDesOut, string strUltPobDesOut, string strUltCPDesOut, string strCodAgeImprOut, string strNomAgeDesOut, string strDesTipoServOut, string strDesSalRutaOut, string strNomCliOut, double dPesoMayorOut, System.DateTime dtHoraEntrIniOut, System.DateTime dtHoraEntrFinOut, string strCodCliDepOut, string strNomCliDepOut, string strTipoImprOut, string strNomPaisOut)
+        {
+            this.ROClientIDHeader = ROClientIDHeader;
+            this.strAlbaranOut = strAlbaranOut;
+            this.dPesoVolOriOut = dPesoVolOriOut;
+            this.dPesoVolpesOut = dPesoVolpesOut;
+            this.dAltoVolpesOut = dAltoVolpesOut;
+            this.dAnchoVolpesOut = dAnchoVolpesOut;
+            this.dLargoVolpesOut = dLargoVolpesOut;
+            this.dPesoVolVolpesOut = dPesoVolVolpesOut;
+            this.dtFecEntrOut = dtFecEntrOut;
+            this.strTipoEnvOut = strTipoEnvOut;
+            this.dtFecHoraAltaOut = dtFecHoraAltaOut;
+            this.dKmsManOut = dKmsManOut;
+            this.boTecleDesOut = boTecleDesOut;
+            this.strCodAgeDesOut = strCodAgeDesOut;
+            this.strCodProDesOut = strCodProDesOut;
+            this.dPorteDebOut = dPorteDebOut;
+            this.strGuidOut = strGuidOut;
+            this.strCodSalRutaOut = strCodSalRutaOut;
+            this.strCPDesOut = strCPDesOut;
+            this.strCodPaisOut = strCodPaisOut;
+            this.boEnvioAgrupadoOut = boEnvioAgrupadoOut;
+            this.strCargosAduanerosOut = strCargosAduanerosOut;
+            this.dtFechaOut = dtFechaOut;
+            this.strCodDirAgrupDesOut = strCodDirAgrupDesOut;
+            this.intBultosAnteriorOut = intBultosAnteriorOut;
+            this.intBultosPosteriorOut = intBultosPosteriorOut;
+            this.strContenidoOut = strContenidoOut;
+            this.strCodPuntoRecOut = strCodPuntoRecOut;
+            this.strRefAgrupaFactOut = strRefAgrupaFactOut;
+            this.strPobDesOut = strPobDesOut;
+            this.strCodPuntoConvenienciaOut = strCodPuntoConvenienciaOut;
+            this.strNumEnvioIntOut = strNumEnvioIntOut;
+            this.strEtiquetaOut = strEtiquetaOut;
+            this.strCodAgeCargoOut = strCodAgeCargoOut;
+            this.strCodAgeOriOut = strCodAgeOriOut;
+            this.strCodTipoServOut = strCodTipoServOut;
+            this.strCodCliOut = strCodCliOut;
+            this.strNomOriOut = strNomOriOut;
+            this.strTipoViaOriOut = strTipoViaOriOut;
+            this.strDirOriOut = strDirOriOut;
+            this.strNumOriOut = strNumOriOut;
+            this.strPisoOriOut = strPisoOriOut;
+            this.strPobOriOut = strPobOriOut;
+            this.strTlfOriOut = strTlfOriOut;
+            this.strNomDesOut = strNomDesOut;
+            this.strTipoViaDesOut = strTipoViaDesOut;
+            this.strDirDesOut = strDirDesOut;
+            this.strNumDesOut = strNumDesOut;
+            this.strPisoDesOut = strPisoDesOut;
+            this.strTlfDesOut = strTlfDesOut;
+            this.intBulOut = intBulOut;
+            this.dReembolsoOut = dReembolsoOut;
+            this.dCobCliOut = dCobCliOut;
+            this.dAnticipoOut = dAnticipoOut;
+            this.strObsOut = strObsOut;
+            this.boSabadoOut = boSabadoOut;
+            this.boRetornoOut = boRetornoOut;
+            this.boGestDesOut = boGestDesOut;
+            this.boAcuseOut = boAcuseOut;
+            this.strRefOut = strRefOut;
+            this.strPersContactoOut = strPersContactoOut;
+            this.strUltDirDesOut = strUltDirDesOut;
+            this.strUltViaDesOut = strUltViaDesOut;
+            this.strUltNumDesOut = strUltNumDesOut;
+            this.strUltPisoDesOut = strUltPisoDesOut;
+            this.strUltPobDesOut = strUltPobDesOut;
+            this.strUltCPDesOut = strUltCPDesOut;
+            this.strCodAgeImprOut = strCodAgeImprOut;
+            this.strNomAgeDesOut = strNomAgeDesOut;
+            this.strDesTipoServOut = strDesTipoServOut;
+            this.strDesSalRutaOut = strDesSalRutaOut;
+            this.strNomCliOut = strNomCliOut;
+            this.dPesoMayorOut = dPesoMayorOut;
+            this.dtHoraEntrIniOut = dtHoraEntrIniOut;
+            this.dtHoraEntrFinOut = dtHoraEntrFinOut;
+            this.strCodCliDepOut = strCodCliDepOut;
+            this.strNomCliDepOut = strNomCliDepOut;
+            this.strTipoImprOut = strTipoImprOut;
+            this.strNomPaisOut = strNomPaisOut;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="WebServService___GrabaEnvioPendiente", WrapperNamespace="http://tempuri.org/", 
+        IsWrapped=true)]
+    public class GrabaEnvioPendienteRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
+        public ROClientIDHeader ROClientIDHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string strCodAgeCargo;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string strCodAgeOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public System.DateTime dtFecha;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string strCodAgeDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string strCodCli;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string strCodCliDep;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=6)]
+        public string strNomOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=7)]
+        public string strTipoViaOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=8)]
+        public string strDirOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=9)]
+        public string strNumOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=10)]
+        public string strPisoOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=11)]
+        public string strPobOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=12)]
+        public string strCPOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=13)]
+        public string strCodProOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=14)]
+        public string strTlfOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=15)]
+        public string strNomDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=16)]
+        public string strTipoViaDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=17)]
+        public string strDirDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=18)]
+        public string strNumDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=19)]
+        public string strPisoDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=20)]
+        public string strPobDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=21)]
+        public string strCPDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=22)]
+        public string strCodProDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=23)]
+        public string strTlfDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=24)]
+        public int intDoc;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=25)]
+        public int intPaq;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=26)]
+        public double dPesoOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=27)]
+        public double dAltoOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=28)]
+        public double dAnchoOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=29)]
+        public double dLargoOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=30)]
+        public double dReembolso;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=31)]
+        public double dValor;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=32)]
+        public double dAnticipo;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=33)]
+        public double dCobCli;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=34)]
+        public string strObs;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=35)]
+        public bool boSabado;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=36)]
+        public bool boRetorno;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=37)]
+        public bool boGestOri;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=38)]
+        public bool boGestDes;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=39)]
+        public bool boAnulado;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=40)]
+        public bool boAcuse;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=41)]
+        public string strRef;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=42)]
+        public string strCodSalRuta;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=43)]
+        public double dBaseImp;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=44)]
+        public double dImpuesto;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=45)]
+        public bool boPorteDebCli;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=46)]
+        public string strPersContacto;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=47)]
+        public bool boDesSMS;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=48)]
+        public bool boDesEmail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=49)]
+        public string strDesMoviles;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=50)]
+        public string strDesDirEmails;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=51)]
+        public System.DateTime dtHoraEntrIni;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=52)]
+        public System.DateTime dtHoraEntrFin;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=53)]
+        public double dValorFactInt;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=54)]
+        public bool boInsert;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=55)]
+        public string strAlbaran;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=56)]
+        public string strCargosAduaneros;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=57)]
+        public bool boSeguroFranquicia;
+        
+        public GrabaEnvioPendienteRequest()
+        {
+        }
+        
+        public GrabaEnvioPendienteRequest(ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, string strPobOri, string strCPOri, string strCodProOri, string strTlfOri, string strNomDes, string strTipoViaDes, string strDirDes, string strNumDes, string strPisoDes, string strPobDes, string strCPDes, string strCodProDes, string strTlfDes, int intDoc, int intPaq, double dPesoOri, double dAltoOri, double dAnchoOri, double dLargoOri, double dReembolso, double dValor, double dAnticipo, double dCobCli, string strObs, bool boSabado, bool boRetorno, bool boGestOri, bool boGestDes, bool boAnulado, bool boAcuse, string strRef, string strCodSalRuta, double dBaseImp, double dImpuesto, bool boPorteDebCli, string strPersContacto, bool boDesSMS, bool boDesEmail, string strDesMoviles, string strDesDirEmails, System.DateTime dtHoraEntrIni, System.DateTime dtHoraEntrFin, double dValorFactInt, bool boInsert, string strAlbaran, string strCargosAduaneros, bool boSeguroFranquicia)
+        {
+            this.ROClientIDHeader = ROClientIDHeader;
+            this.strCodAgeCargo = strCodAgeCargo;
+            this.strCodAgeOri = strCodAgeOri;
+            this.dtFecha = dtFecha;
+            this.strCodAgeDes = strCodAgeDes;
+            this.strCodCli = strCodCli;
+            this.strCodCliDep = strCodCliDep;
+            this.strNomOri = strNomOri;
+            this.strTipoViaOri = strTipoViaOri;
+            this.strDirOri = strDirOri;
+            this.strNumOri = strNumOri;
+            this.strPisoOri = strPisoOri;
+            this.strPobOri = strPobOri;
+            this.strCPOri = strCPOri;
+            this.strCodProOri = strCodProOri;
+            this.strTlfOri = strTlfOri;
+            this.strNomDes = strNomDes;
+            this.strTipoViaDes = strTipoViaDes;
+            this.strDirDes = strDirDes;
+            this.strNumDes = strNumDes;
+            this.strPisoDes = strPisoDes;
+            this.strPobDes = strPobDes;
+            this.strCPDes = strCPDes;
+            this.strCodProDes = strCodProDes;
+            this.strTlfDes = strTlfDes;
+            this.intDoc = intDoc;
+            this.intPaq = intPaq;
+            this.dPesoOri = dPesoOri;
+            this.dAltoOri = dAltoOri;
+            this.dAnchoOri = dAnchoOri;
+            this.dLargoOri = dLargoOri;
+            this.dReembolso = dReembolso;
+            this.dValor = dValor;
+            this.dAnticipo = dAnticipo;
+            this.dCobCli = dCobCli;
+            this.strObs = strObs;
+            this.boSabado = boSabado;
+            this.boRetorno = boRetorno;
+            this.boGestOri = boGestOri;
+            this.boGestDes = boGestDes;
+            this.boAnulado = boAnulado;
+            this.boAcuse = boAcuse;
+            this.strRef = strRef;
+            this.strCodSalRuta = strCodSalRuta;
+            this.dBaseImp = dBaseImp;
+            this.dImpuesto = dImpuesto;
+            this.boPorteDebCli = boPorteDebCli;
+            this.strPersContacto = strPersContacto;
+            this.boDesSMS = boDesSMS;
+            this.boDesEmail = boDesEmail;
+            this.strDesMoviles = strDesMoviles;
+            this.strDesDirEmails = strDesDirEmails;
+            this.dtHoraEntrIni = dtHoraEntrIni;
+            this.dtHoraEntrFin = dtHoraEntrFin;
+            this.dValorFactInt = dValorFactInt;
+            this.boInsert = boInsert;
+            this.strAlbaran = strAlbaran;
+            this.strCargosAduaneros = strCargosAduaneros;
+            this.boSeguroFranquicia = boSeguroFranquicia;
+        }
+    }
+}

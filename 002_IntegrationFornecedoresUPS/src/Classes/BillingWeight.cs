@@ -1,0 +1,13 @@
+namespace Integration.Fornecedores.UPS.Classes {
+
+    using System.Xml.Serialization;
+    /// <summary>
+    /// Billed weight with its unit of measure.
+    /// </summary>
+    public class BillingWeight
+    {
+        public UnitOfMeasurement UnitOfMeasurement { get; set; }
+
+        public string Weigth { get; set; }
+    }
+}

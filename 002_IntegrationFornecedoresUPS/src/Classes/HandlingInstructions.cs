@@ -1,0 +1,10 @@
+namespace Integration.Fornecedores.UPS.Classes
+{
+    public class HandlingInstructions
+    {
+        /// <summary>
+        /// Single free-text instruction.
+        /// </summary>
+        public string Instruction { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Integration.Fornecedores.UPS.Classes {
+
+    /// <summary>
+    /// Groups the languages requested for this option.
+    /// </summary>
+    public class LanguageForUPSPremiumCare
+    {
+        Language[] Language { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Integration.Fornecedores.UPS.Classes
+{
+    public class TaxIDType
+    {
+        /// <summary>
+        /// Code with its text description.
+        /// </summary>
+        public string Code { get; set; }
+        public string Description { get; set; }
+    }
+}
