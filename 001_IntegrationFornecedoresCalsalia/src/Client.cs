@@ -165,7 +165,7 @@ namespace Integration.Fornecedores.Calsalia
                 request.strAlbaran = string.Format("06{0}{1:00000}", umaCarta_Porte.Serie, umaCarta_Porte.Carta_Porte);
                 request.strRef = string.Format("{0}{1:00000}", umaCarta_Porte.Serie, umaCarta_Porte.Carta_Porte);
 
-                var response = webSvc.GrabaEnvio24(request);
+                var response = ((WebServService)webSvc).GrabaEnvio24(request);
 
                 // The pickup is registered only after the consignment call returns, and only once
                 // per consignment. InserirCP_Sistema runs afterwards so it sees the N_Recolha that
@@ -219,7 +219,7 @@ namespace Integration.Fornecedores.Calsalia
 
                 request.intPosIni = Posicao + 1;
 
-                var response = webSvc.ConsEtiquetaEnvio8(request);
+                var response = ((WebServService)webSvc).ConsEtiquetaEnvio8(request);
 
                 // Returns null when the service gives no label, so callers must handle a missing
                 // PDF.
@@ -241,7 +241,7 @@ namespace Integration.Fornecedores.Calsalia
 
                 request.strAlbaran = Albaran;
 
-                var response = webSvc.BorraEnvio(request);
+                var response = ((WebServService)webSvc).BorraEnvio(request);
                 // Codes 1 to 4 raise an exception with a message. Any other code is treated as a
                 // successful delete.
                 switch (response.intCodErrorOut)
@@ -316,7 +316,7 @@ namespace Integration.Fornecedores.Calsalia
                 request.strCodVeh = "4";
                 request.strObs = umaCartaPorte.Pedido_Documento_Observacoes;
 
-                var response = webSvc.GrabaRecogida10(request);
+                var response = ((WebServService)webSvc).GrabaRecogida10(request);
                 if (response != null)
                 {
                     // An empty pickup code means the carrier refused the request. The date is

@@ -4,15 +4,8 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GrabaEnvio4", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GrabaEnvio4Request {
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public ROClientIDHeader ROClientIDHeader;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
@@ -27,20 +20,12 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         public string strCodAgeEntr;
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public string strCodAgeOri;
-        
-        /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
         public string strCodAgeDest;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
         public System.DateTime dtFec;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=6)]
-        public string strCodProOri;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=7)]
@@ -59,20 +44,12 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         public string strCodVia;
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=11)]
-        public string strCodCli;
-        
-        /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=12)]
         public string strCodCliDireccOri;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=13)]
         public string strCodCliDireccDest;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=14)]
-        public string strNomOri;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=15)]
@@ -103,10 +80,6 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         public string strNumVDest;
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=22)]
-        public string strPisoOri;
-        
-        /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=23)]
         public string strPisoDest;
         
@@ -117,10 +90,6 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=25)]
         public string strPoblDest;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=26)]
-        public string strCPOri;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=27)]
@@ -141,10 +110,6 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=31)]
         public double dNumPaq;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=32)]
-        public double dPesoOri;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=33)]
@@ -187,32 +152,12 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         public string strCodUsuario;
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=43)]
-        public string strCodSalRuta;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=44)]
-        public bool boRetorno;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=45)]
-        public bool boGestOri;
-        
-        /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=46)]
         public bool boGestDest;
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=47)]
-        public bool boSabado;
-        
-        /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=48)]
         public bool boGestSeg;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=49)]
-        public string strObs;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=50)]
@@ -225,14 +170,6 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=52)]
         public double dPesoDest;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=53)]
-        public bool boAnulado;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=54)]
-        public bool boAcuse;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=55)]
@@ -265,9 +202,6 @@ namespace Integration.Fornecedores.Calsalia.srWebService {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=62)]
         public bool boAntesHora;
-        
-        public GrabaEnvio4Request() {
-        }
         
         public GrabaEnvio4Request(ROClientIDHeader ROClientIDHeader, string strCodEmp, string strCodEmpLiq, string strCodAgeEntr, string strCodAgeOri, string strCodAgeDest, System.DateTime dtFec, string strCodProOri, string strCodProDest, string strCodPobOri, string strCodPobDest, string strCodVia, string strCodCli, string strCodCliDireccOri, string strCodCliDireccDest, string strNomOri, string strNomDest, string strTViaOri, string strTViaDest, string strDireccOri, string strDireccDest, string strNumVOri, string strNumVDest, string strPisoOri, string strPisoDest, string strPoblOri, string strPoblDest, string strCPOri, string strCPDest, string strTelfOri, string strTelfDest, double dNumDoc, double dNumPaq, double dPesoOri, double dAncho, double dLargo, double dAlto, bool boReemb, double dValReemb, double dImpAnticipoRep, string strVal1, double dBasImp, double dImp, string strCodUsuario, string strCodSalRuta, bool boRetorno, bool boGestOri, bool boGestDest, bool boSabado, bool boGestSeg, string strObs, double dvolumen, double dVolRet, double dPesoDest, bool boAnulado, bool boAcuse, string strCodRepartidor, bool boFactAlb, string strCodRef, System.DateTime dtFecRetorno, string strDatBult, bool boVolRet, bool boRoturas, bool boAntesHora) {
             this.ROClientIDHeader = ROClientIDHeader;

@@ -1,4 +1,4 @@
-namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
+namespace Integration.Fornecedores.Calsalia.srWebService {
     public partial class WebServServiceClient : System.ServiceModel.ClientBase<WebServService>, WebServService {
         /// <summary>
         /// Wraps the loose arguments into one request message; the header travels as a SOAP header,

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
+namespace Integration.Fornecedores.Calsalia.srWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class WebServServiceClient : System.ServiceModel.ClientBase<WebServService>, WebServService {
@@ -72,7 +72,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.ConsEnvio(request);
         }
         
-        public string ConsEnvio(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, string strAlbaran) {
+        public string ConsEnvio(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, string strAlbaran) {
             ConsEnvioRequest inValue = new ConsEnvioRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.strCodAgeCargo = strCodAgeCargo;
@@ -102,7 +102,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.ConsEnvEstados(request);
         }
         
-        public string ConsEnvEstados(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, string strAlbaran) {
+        public string ConsEnvEstados(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, string strAlbaran) {
             ConsEnvEstadosRequest inValue = new ConsEnvEstadosRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.strCodAgeCargo = strCodAgeCargo;
@@ -132,7 +132,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.ConsEnvEstadosRef(request);
         }
         
-        public string ConsEnvEstadosRef(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strRef) {
+        public string ConsEnvEstadosRef(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strRef) {
             ConsEnvEstadosRefRequest inValue = new ConsEnvEstadosRefRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.strRef = strRef;
@@ -158,7 +158,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.ConsRecogida(request);
         }
         
-        public string ConsRecogida(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCod) {
+        public string ConsRecogida(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCod) {
             ConsRecogidaRequest inValue = new ConsRecogidaRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.strCod = strCod;
@@ -184,7 +184,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.ConsRecEstados(request);
         }
         
-        public string ConsRecEstados(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodRec) {
+        public string ConsRecEstados(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodRec) {
             ConsRecEstadosRequest inValue = new ConsRecEstadosRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.strCodRec = strCodRec;
@@ -210,7 +210,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.GrabaEnvio(request);
         }
         
-        public string GrabaEnvio(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, string strAlbaran, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, 
+        public string GrabaEnvio(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, string strAlbaran, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, 
                     string strNumOri, string strPisoOri, string strPobOri, string strCPOri, string strCodProOri, string strTlfOri, string strNomDes, string strTipoViaDes, string strDirDes, string strNumDes, string strPisoDes, string strPobDes, string strCPDes, string strCodProDes, string strTlfDes, int intDoc, 
                     int intPaq, double dPesoOri, double dAltoOri, double dAnchoOri, double dLargoOri, double dPesoVolpes, double dAltoVolpes, double dAnchoVolpes, double dLargoVolpes, double dPesoVolVolpes, double dReembolso, double dReembolsoAnterior, double dValor, double dAnticipo, double dAnticipoAnterior, 
                     double dCobCli, double dCobCliAnterior, double dPorteDebAnterior, string strObs, System.DateTime dtFecEntr, bool boSabado, bool boRetorno, bool boGestOri, bool boGestDes, bool boAnulado, bool boAcuse, bool boTecleDes, string strCodRep, string strRef, string strAsociadoRet, string strTipoAsoc, 
@@ -317,7 +317,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.GrabaEnvio2(request);
         }
         
-        public string GrabaEnvio2(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, string strPobOri, 
+        public string GrabaEnvio2(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, string strPobOri, 
                     string strCPOri, string strCodProOri, string strTlfOri, string strNomDes, string strTipoViaDes, string strDirDes, string strNumDes, string strPisoDes, string strPobDes, string strCPDes, string strCodProDes, string strTlfDes, int intDoc, int intPaq, double dPesoOri, double dAltoOri, double dAnchoOri, double dLargoOri, 
                     double dReembolso, double dValor, double dAnticipo, double dCobCli, string strObs, bool boSabado, bool boRetorno, bool boGestOri, bool boGestDes, bool boAnulado, bool boAcuse, string strCodRep, string strRef, string strCodSalRuta, double dBaseImp, double dImpuesto, bool boPorteDebCli, string strPersContacto, 
                     bool boDesSMS, string strDesMoviles, out double dPesoVolOriOut, out double dPesoVolpesOut, out double dAltoVolpesOut, out double dAnchoVolpesOut, out double dLargoVolpesOut, out double dPesoVolVolpesOut, out System.DateTime dtFecEntrOut, out string strTipoEnvOut, out System.DateTime dtFecHoraAltaOut, 
@@ -404,7 +404,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.GrabaEnvio3(request);
         }
         
-        public string GrabaEnvio3(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, 
+        public string GrabaEnvio3(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, 
                     string strPobOri, string strCPOri, string strCodProOri, string strTlfOri, string strNomDes, string strTipoViaDes, string strDirDes, string strNumDes, string strPisoDes, string strPobDes, string strCPDes, string strCodProDes, string strTlfDes, int intDoc, int intPaq, double dPesoOri, double dAltoOri, double dAnchoOri, 
                     double dLargoOri, double dReembolso, double dValor, double dAnticipo, double dCobCli, string strObs, bool boSabado, bool boRetorno, bool boGestOri, bool boGestDes, bool boAnulado, bool boAcuse, string strCodRep, string strRef, string strCodSalRuta, double dBaseImp, double dImpuesto, bool boPorteDebCli, 
                     string strPersContacto, bool boDesSMS, string strDesMoviles, out double dPesoVolOriOut, out double dPesoVolpesOut, out double dAltoVolpesOut, out double dAnchoVolpesOut, out double dLargoVolpesOut, out double dPesoVolVolpesOut, out System.DateTime dtFecEntrOut, out string strTipoEnvOut, out System.DateTime dtFecHoraAltaOut, 
@@ -492,7 +492,7 @@ namespace Integration.Fornecedores.Calsalia.srWebServiceDev {
             return base.Channel.GrabaEnvio4(request);
         }
         
-        public string GrabaEnvio4(ref Integration.Fornecedores.Calsalia.srWebServiceDev.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, 
+        public string GrabaEnvio4(ref Integration.Fornecedores.Calsalia.srWebService.ROClientIDHeader ROClientIDHeader, string strCodAgeCargo, string strCodAgeOri, System.DateTime dtFecha, string strCodAgeDes, string strCodTipoServ, string strCodCli, string strCodCliDep, string strNomOri, string strTipoViaOri, string strDirOri, string strNumOri, string strPisoOri, 
                     string strPobOri, string strCPOri, string strCodProOri, string strTlfOri, string strNomDes, string strTipoViaDes, string strDirDes, string strNumDes, string strPisoDes, string strPobDes, string strCPDes, string strCodProDes, string strTlfDes, int intDoc, int intPaq, double dPesoOri, double dAltoOri, double dAnchoOri, 
                     double dLargoOri, double dReembolso, double dValor, double dAnticipo, double dCobCli, string strObs, bool boSabado, bool boRetorno, bool boGestOri, bool boGestDes, bool boAnulado, bool boAcuse, string strCodRep, string strRef, string strCodSalRuta, double dBaseImp, double dImpuesto, bool boPorteDebCli, 
                     string strPersContacto, bool boDesSMS, bool boDesEmail, string strDesMoviles, string strDesDirEmails, out double dPesoVolOriOut, out double dPesoVolpesOut, out double dAltoVolpesOut, out double dAnchoVolpesOut, out double dLargoVolpesOut, out double dPesoVolVolpesOut, out System.DateTime dtFecEntrOut, out string strTipoEnvOut, out System.DateTime dtFecHoraAltaOut, 

@@ -1,4 +1,4 @@
-namespace Integration.Fornecedores.Calsalia.srWebServiceDev
+namespace Integration.Fornecedores.Calsalia.srWebService
 {
     public partial class WebServServiceClient : System.ServiceModel.ClientBase<WebServService>, WebServService {
         /// <summary>
