@@ -10,5 +10,10 @@ namespace Classes
         public decimal Comprimento { get; set; }
         public decimal Largura { get; set; }
         public decimal Altura { get; set; }
+
+        public string Serie { get; set; }
+        public string Descricao { get; set; }
+        public string Tipo_Pacote { get; set; }
+        public string Carta_Porte_Ext { get; set; }
     }
 }

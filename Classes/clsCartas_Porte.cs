@@ -52,5 +52,26 @@ namespace Classes
         public DateTime? DataRecolhaFinal { get; set; }
         public DateTime? DataRecolhaInicial2 { get; set; }
         public DateTime? DataRecolhaFinal2 { get; set; }
+
+        public string Empresa_Externa { get; set; }
+        public string Cliente { get; set; }
+        public string CartaPorte { get; set; }
+        public string ReferenciaCliente { get; set; }
+        public string De { get; set; }
+        public string USA_EstadoRemetente { get; set; }
+        public string USA_EstadoDestinatario { get; set; }
+        public string AccessPointID { get; set; }
+        public clsMorada AccessPointMorada { get; set; }
+        public List<clsEmailQuantumView> EmailQuantumView { get; set; } = new List<clsEmailQuantumView>();
+
+        public PagamentoPortesTipo PagamentoPortes { get; set; }
+        public PagamentoPortesTipo PagamentoDespesasAlfandegarias { get; set; }
+        public string ContaTerceiros { get; set; }
+        public string ContaTerceirosPais { get; set; }
+        public string ContaTerceirosCodigoPostal { get; set; }
+        public bool CobrancaDinheiro { get; set; }
+        public bool Seguro { get; set; }
+        public decimal Valor_Mercadoria { get; set; }
+        public decimal UPSCustosExpedicao { get; set; }
     }
 }

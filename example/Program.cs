@@ -1,4 +1,4 @@
-// Books a consignment with the carriers through the libraries, against the stand-in in stubs/
+// Books consignments with the carriers through the libraries, against the stand-in in stubs/
 // (start it first: see the README).
 using System;
 using System.Collections.Generic;
@@ -6,6 +6,7 @@ using System.Data;
 using System.IO;
 using Classes;
 using Integration.Fornecedores.Calsalia;
+using Integration.Fornecedores.UPS;
 
 namespace Example
 {
@@ -50,6 +51,34 @@ namespace Example
 
             Client.Eliminar(carta.Num_Carta_Porte_Ext, carta.AgenciaCalsalia, carta.CodigoClienteCalsalia);
             Console.WriteLine($"  deleted {carta.Num_Carta_Porte_Ext}");
+
+            var envio = new clsCartas_Porte
+            {
+                CartaPorte = "A00002",
+                ReferenciaCliente = "ENC-2024-17",
+                NomeRemetente = carta.NomeRemetente,
+                Morada1Remetente = carta.Morada1Remetente,
+                CidadeRemetente = carta.CidadeRemetente,
+                CodigoPostalRemetente = carta.CodigoPostalRemetente,
+                PaisRemetente = "PT",
+                TelefoneRemetente = "+351 213 000 000",
+                EmailRemetente = "expedicao@shipper.example",
+                NomeDestinatario = "Boekhandel Centrum",
+                Morada1Destinatario = "Kalverstraat 12",
+                CidadeDestinatario = "Amsterdam",
+                CodigoPostalDestinatario = "1012PC",
+                PaisDestinatario = "NL",
+                EmailDestinatario = "",
+                Pacotes = carta.Pacotes,
+            };
+            envio.Pacotes.ForEach(p => { p.Tipo_Pacote = "Caixa"; p.Descricao = "Livros"; });
+            var conta = new clsContaTerceiros { Conta = "A1B2C3", CodigoPostal = "1100-060", Pais = "PT" };
+
+            Console.WriteLine("UPS: booking a shipment of two packages");
+            DataTable labels = ServiceUPS.InsertAsync(ref envio, conta.Conta, "11", () => { }, conta, TipoEtiqueta.PNG, conta);
+            Console.WriteLine($"  shipment {envio.Num_Carta_Porte_Ext}, cost {envio.UPSCustosExpedicao} EUR");
+            foreach (DataRow row in labels.Rows)
+                Console.WriteLine($"  package {row["ID"]}: tracking number {row["CartaPorte"]}");
         }
     }
 }

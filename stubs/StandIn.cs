@@ -20,12 +20,14 @@ namespace Stubs
         readonly HttpListener listener = new HttpListener();
 
         public Calsalia Calsalia { get; }
+        public UpsRest Ups { get; }
 
         public StandIn()
         {
             // Its own settings, from Stubs.exe.config, also when a test hosts it in its process.
             var settings = ConfigurationManager.OpenExeConfiguration(typeof(StandIn).Assembly.Location).AppSettings.Settings;
             Calsalia = new Calsalia(settings["Calsalia.Password"]?.Value);
+            Ups = new UpsRest(settings["UPS.ClientID"]?.Value, settings["UPS.SecretID"]?.Value);
         }
 
         public static void Main(string[] args)
@@ -66,7 +68,7 @@ namespace Stubs
                 using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
                     body = reader.ReadToEnd();
 
-                if (!Calsalia.Handle(ctx, path, body))
+                if (!Calsalia.Handle(ctx, path, body) && !Ups.Handle(ctx, path, body))
                     Reply(ctx, 404, "text/plain", "Not found: " + path);
             }
             catch (Exception ex)

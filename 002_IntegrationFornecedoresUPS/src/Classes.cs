@@ -101,9 +101,7 @@ namespace Integration.Fornecedores.UPS
                 using (var client = new HttpClient())
                 {
 
-                    // This token is requested with URL, while CarregarIDsAsync requests its token
-                    // with TokenURL.
-                    String accessToken = ServiceUPS.GetAccessTokenAsync(ClientID, SecretID, URL);
+                    String accessToken = ServiceUPS.GetAccessTokenAsync(ClientID, SecretID, TokenURL);
                     client.DefaultRequestHeaders.Add("transId", "string");
                     client.DefaultRequestHeaders.Add("transactionSrc", "testing");
                     client.DefaultRequestHeaders.Add("Authorization", "Bearer " + accessToken);
@@ -171,14 +169,14 @@ namespace Integration.Fornecedores.UPS
                 try
                 {
                     String accessToken = "";
-                     accessToken = "<UPS_ACCESS_TOKEN>";
+                     accessToken = ServiceUPS.GetAccessTokenAsync(ClientID, SecretID, TokenURL);
 
                 client.DefaultRequestHeaders.Add("transId", "string");
                     client.DefaultRequestHeaders.Add("transactionSrc", "testing");
                     client.DefaultRequestHeaders.Add("Authorization", "Bearer " + accessToken);
 
                     var InquiryNumber = Carta_Porte_Ext.Referencia;
-                    var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + InquiryNumber + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=false");
+                    var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + InquiryNumber + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=true");
                     var responseTRK = await requestTRK.Content.ReadAsStringAsync();
 
                     RootTrackResponse resultTRK = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(responseTRK.ToString());

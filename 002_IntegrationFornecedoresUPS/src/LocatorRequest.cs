@@ -36,6 +36,7 @@ namespace Integration.Fornecedores.UPS
 
     public class Request
     {
+        public string RequestAction { get; set; }
         public string RequestOption { get; set; }
         public string SubVersion { get; set; }
         public TransactionReference TransactionReference { get; set; }
@@ -196,6 +197,38 @@ namespace Integration.Fornecedores.UPS
     {
         public string Code { get; set; }
         public string Description { get; set; }
+    }
+
+    /// <summary>
+    /// Credentials sent beside the locator body.
+    /// </summary>
+    public class AccessRequest
+    {
+        public string AccessLicenseNumber { get; set; }
+        public string UserId { get; set; }
+        public string Password { get; set; }
+    }
+
+    /// <summary>
+    /// Address of a search origin or of a drop location.
+    /// </summary>
+    public class AddressKeyFormat
+    {
+        public string PostcodePrimaryLow { get; set; }
+        public string CountryCode { get; set; }
+    }
+
+    public class LocationSearchCriteria
+    {
+    }
+
+    /// <summary>
+    /// Status of a locator reply; "1" is success.
+    /// </summary>
+    public class Response
+    {
+        public string ResponseStatusCode { get; set; }
+        public string ResponseStatusDescription { get; set; }
     }
 
 }

@@ -535,7 +535,7 @@ namespace Integration.Fornecedores.UPS
                 var Form_Content = new List<KeyValuePair<string, string>>();
                 Form_Content.Add(new KeyValuePair<string, string>("grant_type", "client_credentials"));
 
-                var response = httpClient.PostAsync("https://wwwcie.ups.com/security/v1/oauth/token", new FormUrlEncodedContent(Form_Content)).ConfigureAwait(false).GetAwaiter().GetResult();
+                var response = httpClient.PostAsync(tokenUrl, new FormUrlEncodedContent(Form_Content)).ConfigureAwait(false).GetAwaiter().GetResult();
                 var resultado = response.Content.ReadAsStringAsync().ConfigureAwait(false).GetAwaiter().GetResult();
 
                 var json = new System.Web.Script.Serialization.JavaScriptSerializer();
@@ -568,10 +568,10 @@ namespace Integration.Fornecedores.UPS
                 // position, CartaPorte the package tracking number, and TipoEtiqueta the label
                 // type.
                 DataTable Resultados = new DataTable("Cartas_Porte");
-                Resultados.Columns.Add("Imagem", Type.GetType("System.String"));
-                Resultados.Columns.Add("ID", Type.GetType("System.Int32"));
-                Resultados.Columns.Add("CartaPorte", Type.GetType("System.String"));
-                Resultados.Columns.Add("TipoEtiqueta", Type.GetType("System.Byte"));
+                Resultados.Columns.Add("Imagem", System.Type.GetType("System.String"));
+                Resultados.Columns.Add("ID", System.Type.GetType("System.Int32"));
+                Resultados.Columns.Add("CartaPorte", System.Type.GetType("System.String"));
+                Resultados.Columns.Add("TipoEtiqueta", System.Type.GetType("System.Byte"));
 
                 using (var httpClient = new HttpClient())
                 {
@@ -668,7 +668,7 @@ namespace Integration.Fornecedores.UPS
                             {
                                 ShipmentCharge = GetShipmentPaymentInformation(umaCarta_Porte, ContaTerceiros , PagamentoDespesasAlfandegarias).ToArray()
                             },
-                            Service = new Service { Code = UPS_Servico },
+                            Service = new Integration.Fornecedores.UPS.Classes.Service { Code = UPS_Servico },
                             ReferenceNumber = new Integration.Fornecedores.UPS.Classes.ReferenceNumber[] 
                             { 
                                 umaCarta_Porte.CartaPorte.Length > 0 ? new Integration.Fornecedores.UPS.Classes.ReferenceNumber { Value = umaCarta_Porte.CartaPorte } : null,
@@ -722,6 +722,8 @@ namespace Integration.Fornecedores.UPS
                                 CountryCode = umaCarta_Porte.AccessPointMorada.Pais,
                             }
                         };
+                        Pedido.Shipment.AlternateDeliveryAddress = moradaAlternativa;
+                        Pedido.Shipment.ShipmentIndicationType = new ShipmentIndicationType[] { new ShipmentIndicationType { Code = "01" } };
                     }
 
                     if (umaCarta_Porte.EmailQuantumView == null)

@@ -5,6 +5,6 @@ namespace Integration.Fornecedores.UPS.Classes
     /// </summary>
     public class RootTokenResponse
     {
-        public TokenResponse TokenResponse { get; set; }
+        public ServiceUPS.TokenResponse TokenResponse { get; set; }
     }
 }
