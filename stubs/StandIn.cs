@@ -21,6 +21,8 @@ namespace Stubs
 
         public Calsalia Calsalia { get; }
         public UpsRest Ups { get; }
+        public UpsSoap UpsSoap { get; }
+        public UpsLocator UpsLocator { get; } = new UpsLocator();
 
         public StandIn()
         {
@@ -28,6 +30,7 @@ namespace Stubs
             var settings = ConfigurationManager.OpenExeConfiguration(typeof(StandIn).Assembly.Location).AppSettings.Settings;
             Calsalia = new Calsalia(settings["Calsalia.Password"]?.Value);
             Ups = new UpsRest(settings["UPS.ClientID"]?.Value, settings["UPS.SecretID"]?.Value);
+            UpsSoap = new UpsSoap(Ups, settings["UPS.Key"]?.Value, settings["UPS.Username"]?.Value, settings["UPS.Password"]?.Value);
         }
 
         public static void Main(string[] args)
@@ -68,7 +71,8 @@ namespace Stubs
                 using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
                     body = reader.ReadToEnd();
 
-                if (!Calsalia.Handle(ctx, path, body) && !Ups.Handle(ctx, path, body))
+                if (!Calsalia.Handle(ctx, path, body) && !UpsSoap.Handle(ctx, path, body)
+                    && !UpsLocator.Handle(ctx, path, body) && !Ups.Handle(ctx, path, body))
                     Reply(ctx, 404, "text/plain", "Not found: " + path);
             }
             catch (Exception ex)

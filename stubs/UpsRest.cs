@@ -37,8 +37,9 @@ namespace Stubs
             /// <summary>Newest first.</summary>
             public List<Activity> Activities = new List<Activity>();
             public string ProofOfDelivery;
-            /// <summary>The ship request as received.</summary>
+            /// <summary>The ship request as received, over REST or (confirmed) over SOAP.</summary>
             public JObject Request;
+            public System.Xml.Linq.XElement SoapRequest;
         }
 
         /// <summary>The stored shipments, by shipment number.</summary>
@@ -110,30 +111,10 @@ namespace Stubs
                 return;
             }
 
-            var stored = new Shipment
-            {
-                Request = request,
-                ShipperCity = (string)shipment["Shipper"]["Address"]?["City"],
-                ShipToCity = (string)shipment["ShipTo"]?["Address"]?["City"],
-                ShipToName = (string)shipment["ShipTo"]?["Name"],
-            };
-            stored.References.AddRange(((shipment["ReferenceNumber"] as JArray) ?? new JArray()).OfType<JObject>().Select(r => (string)r["Value"]).Where(r => !string.IsNullOrEmpty(r)));
-            decimal charge = 7.5m;
-            foreach (var package in packages)
-            {
-                var weight = (string)package["PackageWeight"]?["Weight"] ?? "0";
-                charge += 1.1m * decimal.Parse(weight, CultureInfo.InvariantCulture);
-                var tracking = "1Z" + account.ToUpper().PadLeft(6, '0') + "68" + (++lastTrackingNumber);
-                stored.Packages.Add(new Package
-                {
-                    TrackingNumber = tracking,
-                    Weight = weight,
-                    Label = Convert.ToBase64String(Labels.Png(1200, 1800, "UPS", tracking, stored.ShipToName ?? "", stored.ShipToCity ?? "")),
-                });
-            }
-            stored.Number = stored.Packages[0].TrackingNumber;
-            stored.Activities.Add(new Activity { When = DateTime.Now, City = "", Type = "M", Code = "MP", Description = "Shipper created a label, UPS has not received the package yet. " });
-            Shipments[stored.Number] = stored;
+            var stored = Store(account, (string)shipment["Shipper"]["Address"]?["City"], (string)shipment["ShipTo"]?["Address"]?["City"], (string)shipment["ShipTo"]?["Name"],
+                ((shipment["ReferenceNumber"] as JArray) ?? new JArray()).OfType<JObject>().Select(r => (string)r["Value"]),
+                packages.Select(p => (string)p["PackageWeight"]?["Weight"] ?? "0"));
+            stored.Request = request;
 
             Json(ctx, 200, new JObject
             {
@@ -142,7 +123,7 @@ namespace Stubs
                     ["Response"] = new JObject { ["ResponseStatus"] = new JObject { ["Code"] = "1", ["Description"] = "Success" } },
                     ["ShipmentResults"] = new JObject
                     {
-                        ["ShipmentCharges"] = new JObject { ["TotalCharges"] = new JObject { ["CurrencyCode"] = "EUR", ["MonetaryValue"] = Math.Round(charge, 2).ToString("0.00", CultureInfo.InvariantCulture) } },
+                        ["ShipmentCharges"] = new JObject { ["TotalCharges"] = new JObject { ["CurrencyCode"] = "EUR", ["MonetaryValue"] = Charge(stored.Packages.Select(p => p.Weight)) } },
                         ["ShipmentIdentificationNumber"] = stored.Number,
                         ["PackageResults"] = new JArray(stored.Packages.Select(p => new JObject
                         {
@@ -154,19 +135,58 @@ namespace Stubs
             });
         }
 
-        void Void(HttpListenerContext ctx, string number)
+        /// <summary>
+        /// Stores a new shipment: one tracking number (new, or given) and label per package weight,
+        /// the first number being the shipment's.
+        /// </summary>
+        internal Shipment Store(string account, string shipperCity, string shipToCity, string shipToName, IEnumerable<string> references, IEnumerable<string> weights, IList<string> trackingNumbers = null)
+        {
+            var stored = new Shipment { ShipperCity = shipperCity, ShipToCity = shipToCity, ShipToName = shipToName };
+            stored.References.AddRange(references.Where(r => !string.IsNullOrEmpty(r)));
+            foreach (var weight in weights)
+            {
+                var tracking = trackingNumbers?[stored.Packages.Count] ?? TrackingNumber(account);
+                stored.Packages.Add(new Package
+                {
+                    TrackingNumber = tracking,
+                    Weight = weight,
+                    Label = Convert.ToBase64String(Labels.Png(1200, 1800, "UPS", tracking, shipToName ?? "", shipToCity ?? "")),
+                });
+            }
+            stored.Number = stored.Packages[0].TrackingNumber;
+            stored.Activities.Add(new Activity { When = DateTime.Now, City = "", Type = "M", Code = "MP", Description = "Shipper created a label, UPS has not received the package yet. " });
+            Shipments[stored.Number] = stored;
+            return stored;
+        }
+
+        internal string TrackingNumber(string account) => "1Z" + account.ToUpper().PadLeft(6, '0') + "68" + (++lastTrackingNumber);
+
+        /// <summary>7.50 plus 1.10 a kilogram, in euros.</summary>
+        internal static string Charge(IEnumerable<string> weights) =>
+            (7.5m + weights.Sum(w => 1.1m * decimal.Parse(w, CultureInfo.InvariantCulture))).ToString("0.00", CultureInfo.InvariantCulture);
+
+        /// <summary>
+        /// Voids a stored shipment that has not been picked up; otherwise the error's code and
+        /// message.
+        /// </summary>
+        internal string[] Cancel(string number)
         {
             if (!Shipments.TryGetValue(number, out var shipment))
-            {
-                Errors(ctx, 400, "190117", "The Shipment Identification Number is invalid");
-                return;
-            }
+                return new[] { "190117", "The Shipment Identification Number is invalid" };
             if (shipment.Activities.Count > 1)
+                return new[] { "190102", "No shipment found within the allowed void period" };
+            Shipments.Remove(number);
+            return null;
+        }
+
+        void Void(HttpListenerContext ctx, string number)
+        {
+            var error = Cancel(number);
+            if (error != null)
             {
-                Errors(ctx, 400, "190102", "No shipment found within the allowed void period");
+                Errors(ctx, 400, error[0], error[1]);
                 return;
             }
-            Shipments.Remove(number);
             Json(ctx, 200, new JObject
             {
                 ["VoidShipmentResponse"] = new JObject

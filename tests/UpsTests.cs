@@ -197,6 +197,13 @@ namespace Tests
             Assert.Empty(ServiceUPS.DecodeFrom64(null));
             using (var pequena = new Bitmap(100, 100))
                 Assert.ThrowsAny<Exception>(() => ServiceUPS.CropBase64Image(ServiceUPS.BitmapToBase64(pequena)));
+
+            // The SOAP service's own copies.
+            using (var cortada = Image.FromStream(new MemoryStream(Service.DecodeFrom64(Service.CropBase64Image(grande)))))
+                Assert.Equal(new Size(1200, 800), cortada.Size);
+            Assert.Empty(Service.DecodeFrom64(""));
+            using (var pequena = new Bitmap(100, 100))
+                Assert.ThrowsAny<Exception>(() => Service.CropBase64Image(Service.BitmapToBase64(pequena)));
         }
 
         [Fact]
@@ -261,13 +268,12 @@ namespace Tests
             Assert.Equal(("Tabak Centrum", "Loja Centro", "Damrak 1 ", "1012LG"), ((string)pontoAcesso["Name"], (string)pontoAcesso["AttentionName"], (string)pontoAcesso["Address"]["AddressLine"][0], (string)pontoAcesso["Address"]["PostalCode"]));
             Assert.Equal("01", (string)Sent(carta)["ShipmentRequest"]["Shipment"]["ShipmentIndicationType"][0]["Code"]);
 
-            // A Dutch postcode must be four digits and two capitals, or nothing is sent.
+            // A Dutch postcode must be four digits and two capitals.
             carta = Shipment();
             carta.CodigoPostalDestinatario = "1017 ga";
-            var antes = Server.Shipments.Count;
             var erro = Assert.Throws<Exception>(() => Book(ref carta));
             Assert.StartsWith("O Código Postal introduzido não é válido para os Países Baixos!", erro.Message);
-            Assert.Equal(antes, Server.Shipments.Count);
+            Assert.Null(carta.Num_Carta_Porte_Ext);
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace Integration.Fornecedores.UPS
         static string EmailGeral = ConfigurationManager.AppSettings["UPS.EmailGeral"];
         static string EmailNome = ConfigurationManager.AppSettings["UPS.EmailNome"];
         static string EmailError = ConfigurationManager.AppSettings["UPS.EmailError"];
+        static string LocatorURL = ConfigurationManager.AppSettings["UPS.LocatorURL"];
         /// <summary>
         /// Normalises a phone number to digits only, between 10 and 15 characters. "+" becomes "00"
         /// before other characters are stripped, so "+351 912 345 678" gives "00351912345678".
@@ -911,7 +912,7 @@ namespace Integration.Fornecedores.UPS
         {
             List<DropLocation> result = new List<DropLocation>();
 
-            var baseAddress = "https://onlinetools.ups.com/rest/Locator";
+            var baseAddress = LocatorURL;
 
             using (var httpClient = new HttpClient { BaseAddress = new Uri(baseAddress) })
             {
