@@ -1,3 +1,4 @@
+// Part of the stand-in for the carriers' servers (see StandIn.cs); not the carriers' code.
 using System;
 using System.Collections.Generic;
 using System.Linq;

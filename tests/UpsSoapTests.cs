@@ -14,11 +14,9 @@ namespace Tests
     public class UpsSoapTests
     {
         static readonly Stubs.UpsRest Server = Servers.StandIn.Ups;
-        static readonly clsContaTerceiros Conta = new clsContaTerceiros { Conta = "A1B2C3", CodigoPostal = "1000-100", Pais = "PT" };
-        static readonly clsContaTerceiros Terceiro = new clsContaTerceiros { Conta = "T9T9T9", CodigoPostal = "28001", Pais = "ES" };
 
         static DataTable Insert(ref clsCartas_Porte carta, string senha = "senha-ups", Action inserir = null) =>
-            Service.Insert(ref carta, "A1B2C3", "utilizador-ups", senha, "11", inserir ?? (() => { }), Conta, TipoEtiqueta.PNG, Terceiro);
+            Service.Insert(ref carta, "A1B2C3", "utilizador-ups", senha, "11", inserir ?? (() => { }), UpsTests.Conta, TipoEtiqueta.PNG, UpsTests.Terceiro);
 
         static Size SizeOf(string base64)
         {

@@ -15,8 +15,8 @@ namespace Tests
     {
         static readonly Stubs.UpsRest Server = Servers.StandIn.Ups;
 
-        static readonly clsContaTerceiros Conta = new clsContaTerceiros { Conta = "A1B2C3", CodigoPostal = "1000-100", Pais = "PT" };
-        static readonly clsContaTerceiros Terceiro = new clsContaTerceiros { Conta = "T9T9T9", CodigoPostal = "28001", Pais = "ES" };
+        internal static readonly clsContaTerceiros Conta = new clsContaTerceiros { Conta = "A1B2C3", CodigoPostal = "1000-100", Pais = "PT" };
+        internal static readonly clsContaTerceiros Terceiro = new clsContaTerceiros { Conta = "T9T9T9", CodigoPostal = "28001", Pais = "ES" };
 
         public static clsCartas_Porte Shipment(string cartaPorte = "CP1", params decimal[] pesos) => new clsCartas_Porte
         {
