@@ -101,14 +101,10 @@ namespace Stubs
             var shipment = request["ShipmentRequest"]?["Shipment"];
             var account = (string)shipment?["Shipper"]?["ShipperNumber"];
             var packages = shipment?["Package"] as JArray;
-            if (string.IsNullOrEmpty(account))
+            var refusal = Refusal(account, packages?.Count ?? 0);
+            if (refusal != null)
             {
-                Errors(ctx, 400, "120100", "Missing or invalid shipper number");
-                return;
-            }
-            if (packages == null || packages.Count == 0)
-            {
-                Errors(ctx, 400, "120601", "Missing or invalid package");
+                Errors(ctx, 400, refusal[0], refusal[1]);
                 return;
             }
 
@@ -159,6 +155,14 @@ namespace Stubs
             Shipments[stored.Number] = stored;
             return stored;
         }
+
+        /// <summary>
+        /// The code and message of what a shipment lacks (a shipper number, packages), or null.
+        /// </summary>
+        internal static string[] Refusal(string account, int packages) =>
+            string.IsNullOrEmpty(account) ? new[] { "120100", "Missing or invalid shipper number" }
+            : packages == 0 ? new[] { "120601", "Missing or invalid package" }
+            : null;
 
         internal string TrackingNumber(string account) => "1Z" + account.ToUpper().PadLeft(6, '0') + "68" + (++lastTrackingNumber);
 

@@ -72,10 +72,9 @@ namespace Stubs
             var shipment = Children(request, "Shipment").FirstOrDefault();
             var packages = Children(shipment, "Package").ToList();
             var account = Soap.Value(Children(shipment, "Shipper").FirstOrDefault(), "ShipperNumber");
-            if (string.IsNullOrEmpty(account))
-                Fault(ctx, "120100", "Missing or invalid shipper number");
-            else if (packages.Count == 0)
-                Fault(ctx, "120601", "Missing or invalid package");
+            var refusal = UpsRest.Refusal(account, packages.Count);
+            if (refusal != null)
+                Fault(ctx, refusal[0], refusal[1]);
             else
             {
                 var digest = Guid.NewGuid().ToString("N");
