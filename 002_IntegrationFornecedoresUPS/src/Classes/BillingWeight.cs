@@ -8,6 +8,7 @@ namespace Integration.Fornecedores.UPS.Classes {
     {
         public UnitOfMeasurement UnitOfMeasurement { get; set; }
 
+        [XmlElement("Weight"), Newtonsoft.Json.JsonProperty("Weight")]
         public string Weigth { get; set; }
     }
 }
