@@ -5,6 +5,6 @@ namespace Integration.Fornecedores.UPS.Classes {
     /// </summary>
     public class LanguageForUPSPremiumCare
     {
-        Language[] Language { get; set; }
+        public Language[] Language { get; set; }
     }
 }
