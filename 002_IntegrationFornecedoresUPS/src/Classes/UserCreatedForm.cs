@@ -5,6 +5,6 @@ namespace Integration.Fornecedores.UPS.Classes {
     /// </summary>
     public class UserCreatedForm
     {
-        DocumentID[] DocumentID { get; set; }
+        public DocumentID[] DocumentID { get; set; }
     }
 }
