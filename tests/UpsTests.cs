@@ -165,6 +165,10 @@ namespace Tests
                 Shipper = new Integration.Fornecedores.UPS.Classes.Shipper
                 {
                     ShipperNumber = "A1B2C3",
+                    Address = new Integration.Fornecedores.UPS.Classes.Address { AddressLine = new[] { "Rua do Expedidor" }, City = "Braga", CountryCode = "PT" },
+                },
+                ShipTo = new Integration.Fornecedores.UPS.Classes.ShipTo
+                {
                     Address = new Integration.Fornecedores.UPS.Classes.Address { AddressLine = new[] { longa, "Bloco 2 " }, City = "Porto", StateProvinceCode = "13", CountryCode = "PT" },
                 },
                 ShipFrom = new Integration.Fornecedores.UPS.Classes.ShipFrom
@@ -177,9 +181,13 @@ namespace Tests
 
             Assert.Equal("A1B2C3", carta.ContaTerceiros);
             Assert.Equal(("Rua A Lote 3", (string)null, "Lisboa", "PT"), (carta.Morada1Remetente, carta.Morada2Remetente, carta.CidadeRemetente, carta.PaisRemetente));
-            // The shipper's address fills the receiver, cut at 70 characters.
+            // The ship-to address fills the receiver, cut at 70 characters.
             var linha = longa + " Bloco 2";
             Assert.Equal((linha.Substring(0, 70), linha.Substring(70), "Porto", "13"), (carta.Morada1Destinatario, carta.Morada2Destinatario, carta.CidadeDestinatario, carta.USA_EstadoDestinatario));
+
+            // A shipment without a ship-from leaves the sender fields unset.
+            shipment.ShipFrom = null;
+            Assert.Null(DataMapper.ShipmentTypeToCartaPorte(shipment).Morada1Remetente);
         }
 
         [Fact]

@@ -12,9 +12,8 @@ namespace Integration.Fornecedores.UPS
             clsCartas_Porte cp = new clsCartas_Porte();
             cp.ContaTerceiros = shipment.Shipper.ShipperNumber;
 
-            // ShipFrom fills the sender fields only when its address is present; ShipFrom itself
-            // is read without a null check.
-            if(shipment.ShipFrom.Address != null)
+            // ShipFrom fills the sender fields only when it and its address are present.
+            if(shipment.ShipFrom != null && shipment.ShipFrom.Address != null)
             {
                 var morada = ShipmentAddressTypeToMorada(shipment.ShipFrom.Address);
                 cp.Morada1Remetente = morada.Morada1;
@@ -24,12 +23,12 @@ namespace Integration.Fornecedores.UPS
                 cp.PaisRemetente = morada.Pais;
             }
 
-            // The Shipper's address, not the ShipTo address, fills the recipient fields; if it is
-            // null those fields stay unset. Shipment.Shipper itself is read without a null check,
-            // here and for ContaTerceiros.
-            if (shipment.Shipper.Address != null)
+            // The ShipTo address fills the recipient fields; if it is null those fields stay
+            // unset. Shipment.ShipTo is read here, and Shipment.Shipper for ContaTerceiros,
+            // without a null check.
+            if (shipment.ShipTo.Address != null)
             {
-                var morada = ShipmentAddressTypeToMorada(shipment.Shipper.Address);
+                var morada = ShipmentAddressTypeToMorada(shipment.ShipTo.Address);
                 cp.Morada1Destinatario = morada.Morada1;
                 cp.Morada2Destinatario = morada.Morada2;
                 cp.CidadeDestinatario = morada.Cidade;
