@@ -8,7 +8,7 @@ using System.Text;
 namespace Stubs
 {
     /// <summary>
-    /// Draws the labels that the stand-in hands out: one-page PDFs and PNG images, each showing
+    /// Draws the labels that the stand-in hands out: one-page PDFs, PNG images and ZPL, each showing
     /// its lines of text.
     /// </summary>
     public static class Labels
@@ -41,6 +41,14 @@ namespace Stubs
                 pdf.Append($"{offset:0000000000} 00000 n \n");
             pdf.Append($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
             return Encoding.ASCII.GetBytes(pdf.ToString());
+        }
+
+        public static byte[] Zpl(params string[] lines)
+        {
+            var label = new StringBuilder("^XA^CI28");
+            for (int i = 0; i < lines.Length; i++)
+                label.Append($"^FO40,{40 + i * 90}^A0N,48,48^FD{lines[i]}^FS");
+            return Encoding.UTF8.GetBytes(label.Append("^XZ").ToString());
         }
 
         public static byte[] Png(int width, int height, params string[] lines)

@@ -32,7 +32,7 @@ namespace Stubs
 
         public class Shipment
         {
-            public string Number, ShipperCity, ShipToCity, ShipToName;
+            public string Number, ShipperCity, ShipToCity, ShipToName, LabelFormat;
             public List<string> References = new List<string>();
             public List<Package> Packages = new List<Package>();
             /// <summary>Newest first.</summary>
@@ -110,7 +110,7 @@ namespace Stubs
 
             var stored = Store(account, (string)shipment["Shipper"]["Address"]?["City"], (string)shipment["ShipTo"]?["Address"]?["City"], (string)shipment["ShipTo"]?["Name"],
                 ((shipment["ReferenceNumber"] as JArray) ?? new JArray()).OfType<JObject>().Select(r => (string)r["Value"]),
-                packages.Select(p => (string)p["PackageWeight"]?["Weight"] ?? "0"));
+                packages.Select(p => (string)p["PackageWeight"]?["Weight"] ?? "0"), (string)request["ShipmentRequest"]["LabelSpecification"]?["LabelImageFormat"]?["Code"]);
             stored.Request = request;
 
             Json(ctx, 200, new JObject
@@ -125,7 +125,7 @@ namespace Stubs
                         ["PackageResults"] = new JArray(stored.Packages.Select(p => new JObject
                         {
                             ["TrackingNumber"] = p.TrackingNumber,
-                            ["ShippingLabel"] = new JObject { ["ImageFormat"] = new JObject { ["Code"] = "PNG" }, ["GraphicImage"] = p.Label },
+                            ["ShippingLabel"] = new JObject { ["ImageFormat"] = new JObject { ["Code"] = stored.LabelFormat }, ["GraphicImage"] = p.Label },
                         })),
                     },
                 },
@@ -134,11 +134,11 @@ namespace Stubs
 
         /// <summary>
         /// Stores a new shipment: one tracking number (new, or given) and label per package weight,
-        /// the first number being the shipment's.
+        /// the first number being the shipment's. Labels are ZPL when that is asked for, else PNG.
         /// </summary>
-        internal Shipment Store(string account, string shipperCity, string shipToCity, string shipToName, IEnumerable<string> references, IEnumerable<string> weights, IList<string> trackingNumbers = null)
+        internal Shipment Store(string account, string shipperCity, string shipToCity, string shipToName, IEnumerable<string> references, IEnumerable<string> weights, string labelFormat, IList<string> trackingNumbers = null)
         {
-            var stored = new Shipment { ShipperCity = shipperCity, ShipToCity = shipToCity, ShipToName = shipToName };
+            var stored = new Shipment { ShipperCity = shipperCity, ShipToCity = shipToCity, ShipToName = shipToName, LabelFormat = labelFormat == "ZPL" ? "ZPL" : "PNG" };
             stored.References.AddRange(references.Where(r => !string.IsNullOrEmpty(r)));
             foreach (var weight in weights)
             {
@@ -147,7 +147,8 @@ namespace Stubs
                 {
                     TrackingNumber = tracking,
                     Weight = weight,
-                    Label = Convert.ToBase64String(Labels.Png(1200, 1800, "UPS", tracking, shipToName ?? "", shipToCity ?? "")),
+                    Label = Convert.ToBase64String(stored.LabelFormat == "ZPL" ? Labels.Zpl("UPS", tracking, shipToName ?? "", shipToCity ?? "")
+                        : Labels.Png(1200, 1800, "UPS", tracking, shipToName ?? "", shipToCity ?? "")),
                 });
             }
             stored.Number = stored.Packages[0].TrackingNumber;

@@ -99,7 +99,8 @@ namespace Stubs
             var shipTo = Children(shipment, "ShipTo").FirstOrDefault();
             var stored = ups.Store(Soap.Value(Children(shipment, "Shipper").First(), "ShipperNumber"),
                 Soap.Value(Children(shipment, "Shipper").First(), "City"), Soap.Value(shipTo, "City"), Soap.Value(shipTo, "Name"),
-                Children(shipment, "ReferenceNumber").Select(r => Soap.Value(r, "Value")), Children(shipment, "Package").Select(Weight), pending.TrackingNumbers);
+                Children(shipment, "ReferenceNumber").Select(r => Soap.Value(r, "Value")), Children(shipment, "Package").Select(Weight),
+                Soap.Value(Children(pending.Request, "LabelSpecification").FirstOrDefault(), "Code"), pending.TrackingNumbers);
             stored.SoapRequest = pending.Request;
             Soap.Reply(ctx, new XElement(Ship + "ShipAcceptResponse", Success(), new XElement(Ship + "ShipmentResults",
                 new XElement(Ship + "ShipmentIdentificationNumber", stored.Number),
@@ -126,8 +127,8 @@ namespace Stubs
                 Fault(ctx, "151018", "Invalid tracking number");
                 return;
             }
-            // The shipment number gives all its labels, a package's number its own; as PNG, or as
-            // PDF when that is asked for.
+            // The shipment number gives all its labels, a package's number its own; as they
+            // were made, or as PDF when that is asked for.
             Soap.Reply(ctx, new XElement(Recovery + "LabelRecoveryResponse", Success(),
                 shipment.Packages.Where(p => trackingNumber == shipment.Number || p.TrackingNumber == trackingNumber).Select(p => new XElement(Recovery + "LabelResults", new XElement(Recovery + "GraphicImage",
                     format == "PDF" ? Convert.ToBase64String(Labels.Pdf("UPS", p.TrackingNumber, shipment.ShipToName ?? "", shipment.ShipToCity ?? "")) : p.Label)))));

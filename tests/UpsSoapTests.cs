@@ -15,8 +15,8 @@ namespace Tests
     {
         static readonly Stubs.UpsRest Server = Servers.StandIn.Ups;
 
-        static DataTable Insert(ref clsCartas_Porte carta, string senha = "senha-ups", Action inserir = null) =>
-            Service.Insert(ref carta, "A1B2C3", "utilizador-ups", senha, "11", inserir ?? (() => { }), UpsTests.Conta, TipoEtiqueta.PNG, UpsTests.Terceiro);
+        static DataTable Insert(ref clsCartas_Porte carta, string senha = "senha-ups", Action inserir = null, TipoEtiqueta etiqueta = TipoEtiqueta.PNG) =>
+            Service.Insert(ref carta, "A1B2C3", "utilizador-ups", senha, "11", inserir ?? (() => { }), UpsTests.Conta, etiqueta, UpsTests.Terceiro);
 
         static Size SizeOf(string base64)
         {
@@ -39,6 +39,10 @@ namespace Tests
             Assert.Equal(new object[] { 1, 2 }, rows.Rows.Cast<DataRow>().Select(r => r["ID"]));
             Assert.Equal(11.24m, carta.UPSCustosExpedicao);
             Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(new Size(1200, 800), SizeOf((string)r["Imagem"])));
+
+            // A ZPL label is kept as the carrier returned it.
+            rows = Insert(ref carta, etiqueta: TipoEtiqueta.ZPL);
+            Assert.Equal(Server.Shipments[carta.Num_Carta_Porte_Ext].Packages.Select(p => p.Label), rows.Rows.Cast<DataRow>().Select(r => (string)r["Imagem"]));
         }
 
         [Fact]

@@ -323,7 +323,7 @@ namespace Integration.Fornecedores.UPS
         /// <summary>
         /// Creates a shipment in two calls: a validating confirm that returns a digest, then an
         /// accept of that digest that returns the labels. Returns one row per package with the
-        /// cropped PNG label, a 1-based sequence, the tracking number and the label type. The row
+        /// label (cropped when PNG), a 1-based sequence, the tracking number and the label type. The row
         /// count is zero when either call's status code is not "1".
         /// </summary>
         public static DataTable Insert(ref clsCartas_Porte umaCarta_Porte, string UPS_Conta, string UPS_User, string UPS_Pass, string UPS_Servico, Action Inserir_Carta_Porte, clsContaTerceiros ContaTerceiros, TipoEtiqueta Etiqueta, clsContaTerceiros PagamanetoPagamentoDespesasAlfandegarias)
@@ -745,10 +745,10 @@ namespace Integration.Fornecedores.UPS
                             foreach (PackageResultsType package in acceptResponse.ShipmentResults.PackageResults)
                             {
                                 DataRow Linha = Cartas_Porte.NewRow();
-                                // Every label is cropped to a fixed 1200x800 rectangle from the
-                                // top-left and re-encoded as PNG, whatever format was asked for in
-                                // the label specification.
-                                Linha[0] = CropBase64Image(package.ShippingLabel.GraphicImage);
+                                // A PNG label is cropped to a fixed 1200x800 rectangle from the
+                                // top-left and re-encoded as PNG; any other label is stored as
+                                // returned.
+                                Linha[0] = Etiqueta == TipoEtiqueta.PNG ? CropBase64Image(package.ShippingLabel.GraphicImage) : package.ShippingLabel.GraphicImage;
                                 Linha[1] = sequencia;
                                 Linha[2] = package.TrackingNumber;
                                 Linha[3] = Etiqueta;
