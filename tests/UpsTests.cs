@@ -73,6 +73,10 @@ namespace Tests
             foreach (DataRow row in rows.Rows)
                 using (var label = new Bitmap(new MemoryStream(Convert.FromBase64String((string)row["Imagem"]))))
                     Assert.Equal(new Size(1200, 800), label.Size);
+
+            // A ZPL label is kept as the carrier returned it.
+            rows = ServiceUPS.InsertAsync(ref carta, "A1B2C3", "11", () => { }, Conta, TipoEtiqueta.ZPL, null);
+            Assert.Equal(Server.Shipments[carta.Num_Carta_Porte_Ext].Packages.Select(p => p.Label), rows.Rows.Cast<DataRow>().Select(r => (string)r["Imagem"]));
         }
 
         [Fact]

@@ -564,7 +564,7 @@ namespace Integration.Fornecedores.UPS
                 clsCP_Pacotes[] umaCartaPacotes = umaCarta_Porte.Pacotes.ToArray(); // as vezes retira os pacotes, e não deve ser assim
 
 
-                // Imagem holds the cropped label as Base64 PNG. ID is the 1-based package
+                // Imagem holds the label as Base64, a PNG one cropped. ID is the 1-based package
                 // position, CartaPorte the package tracking number, and TipoEtiqueta the label
                 // type.
                 DataTable Resultados = new DataTable("Cartas_Porte");
@@ -836,9 +836,10 @@ namespace Integration.Fornecedores.UPS
                             foreach (PackageResults umPacote in shipment.ShipmentResponse.ShipmentResults.PackageResults)
                             {
                                 DataRow Cartas_RowView = Resultados.NewRow();
-                                // Every label goes through the crop, so each GraphicImage must
-                                // decode as a bitmap of at least 1200 by 800 pixels.
-                                Cartas_RowView[0] = CropBase64Image(umPacote.ShippingLabel.GraphicImage);
+                                // A PNG label goes through the crop, so its GraphicImage must
+                                // decode as a bitmap of at least 1200 by 800 pixels; any other
+                                // label is stored as returned.
+                                Cartas_RowView[0] = Etiqueta == TipoEtiqueta.PNG ? CropBase64Image(umPacote.ShippingLabel.GraphicImage) : umPacote.ShippingLabel.GraphicImage;
                                 Cartas_RowView[1] = Count;
                                 Cartas_RowView[2] = umPacote.TrackingNumber;
                                 Cartas_RowView[3] = Etiqueta;
