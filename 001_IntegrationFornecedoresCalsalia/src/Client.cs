@@ -294,7 +294,7 @@ namespace Integration.Fornecedores.Calsalia
                 });
 
                 // A zero weight is sent as 1, as for consignments.
-                request.dPeso = (double)(pesoTotal == 0 ? 1 : pesoTotal);
+                request.dPeso = pesoTotal == 0 ? 1 : pesoTotal;
 
                 request.strNomOri = umaCartaPorte.NomeRemetente;
                 request.strDirOri = $"{umaCartaPorte.Morada1Remetente} {umaCartaPorte.Morada2Remetente}".TrimEnd();

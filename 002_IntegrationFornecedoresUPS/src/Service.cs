@@ -523,7 +523,7 @@ namespace Integration.Fornecedores.UPS
                         // Packages of type "LTR", and any weight under 0.1, are always sent as
                         // "0.5". Other weights are rounded to one decimal and any comma is turned
                         // into a point, for example 2.345 becomes "2.3".
-                        UPSPacote_PackageWeight.Weight = (Pacote.Peso < 0.1M || UPSPacote_Packaging.Code == "01") ? "0.5" : (Math.Round(Pacote.Peso, 1).ToString().Replace(",", ".") as string);
+                        UPSPacote_PackageWeight.Weight = (Pacote.Peso < 0.1M || UPSPacote_Packaging.Code == "01") ? "0.5" : Math.Round(Pacote.Peso, 1).ToString().Replace(",", ".");
                         Integration.Fornecedores.UPS.ShipWebReference1.ShipUnitOfMeasurementType UPSPacote_PackageWeight_UnitOfMeasurement = new Integration.Fornecedores.UPS.ShipWebReference1.ShipUnitOfMeasurementType();
                         UPSPacote_PackageWeight_UnitOfMeasurement.Code = "KGS";
                         UPSPacote_PackageWeight.UnitOfMeasurement = UPSPacote_PackageWeight_UnitOfMeasurement;
@@ -539,7 +539,7 @@ namespace Integration.Fornecedores.UPS
                             // The declared value is split evenly over all packages and rounded to
                             // two decimals, for example 100 over 3 packages gives "33.33" each. A
                             // comma decimal separator is turned into a point.
-                            UPSPacote.PackageServiceOptions.DeclaredValue.MonetaryValue = Valor_Decimal(19, (Decimal.Round((umaCarta_Porte.Valor_Mercadoria / (decimal)(umaCarta_Porte.Pacotes.Count)), 2)).ToString().Replace(",", "."));
+                            UPSPacote.PackageServiceOptions.DeclaredValue.MonetaryValue = Valor_Decimal(19, (Decimal.Round((umaCarta_Porte.Valor_Mercadoria / umaCarta_Porte.Pacotes.Count), 2)).ToString().Replace(",", "."));
                         }
                     }
                     Shipment.Package = packages.ToArray();
