@@ -416,13 +416,11 @@ namespace Integration.Fornecedores.UPS
                     Shipment.PaymentInformation = PaymentInformation;
                     //Remetente
                     Integration.Fornecedores.UPS.ShipWebReference1.ShipAddressType Shipper_Address = new Integration.Fornecedores.UPS.ShipWebReference1.ShipAddressType();
-                    var arr1 = Morada(umaCarta_Porte.Morada1Remetente, umaCarta_Porte.Morada2Remetente);
-                    Shipper_Address.AddressLine = arr1;
+                    Shipper_Address.AddressLine = Morada(umaCarta_Porte.Morada1Remetente, umaCarta_Porte.Morada2Remetente);
                     Shipper_Address.City = umaCarta_Porte.CidadeRemetente;
                     Shipper_Address.PostalCode = CodigoPostal(umaCarta_Porte.CodigoPostalRemetente);
                     Shipper_Address.StateProvinceCode = umaCarta_Porte.USA_EstadoRemetente;
                     Shipper_Address.CountryCode = umaCarta_Porte.PaisRemetente;
-                    Shipper_Address.AddressLine = arr1;
                     Shipper.Address = Shipper_Address;
                     Shipper.Name = Nome(umaCarta_Porte.NomeRemetente);
                     // An empty De is replaced by "..." so that the attention name is never blank.
@@ -436,8 +434,7 @@ namespace Integration.Fornecedores.UPS
                     Integration.Fornecedores.UPS.ShipWebReference1.ShipAddressType ShipFrom_Address = new Integration.Fornecedores.UPS.ShipWebReference1.ShipAddressType();
                     // The pickup point is built from the same sender fields as the shipper
                     // address.
-                    var arr2 = Morada(umaCarta_Porte.Morada1Remetente, umaCarta_Porte.Morada2Remetente);
-                    ShipFrom_Address.AddressLine = arr2;
+                    ShipFrom_Address.AddressLine = Morada(umaCarta_Porte.Morada1Remetente, umaCarta_Porte.Morada2Remetente);
                     ShipFrom_Address.City = umaCarta_Porte.CidadeRemetente;
                     ShipFrom_Address.PostalCode = CodigoPostal(umaCarta_Porte.CodigoPostalRemetente);
                     ShipFrom_Address.StateProvinceCode = umaCarta_Porte.USA_EstadoRemetente;
@@ -449,8 +446,7 @@ namespace Integration.Fornecedores.UPS
                     //Destinatario
                     Integration.Fornecedores.UPS.ShipWebReference1.ShipToType Ship_To_Address = new Integration.Fornecedores.UPS.ShipWebReference1.ShipToType();
                     Integration.Fornecedores.UPS.ShipWebReference1.ShipToAddressType ShipTo_Address = new Integration.Fornecedores.UPS.ShipWebReference1.ShipToAddressType();
-                    var arr3 = Morada(umaCarta_Porte.Morada1Destinatario, umaCarta_Porte.Morada2Destinatario);
-                    ShipTo_Address.AddressLine = arr3;
+                    ShipTo_Address.AddressLine = Morada(umaCarta_Porte.Morada1Destinatario, umaCarta_Porte.Morada2Destinatario);
                     ShipTo_Address.City = umaCarta_Porte.CidadeDestinatario;
                     ShipTo_Address.PostalCode = CodigoPostal(umaCarta_Porte.CodigoPostalDestinatario);
                     ShipTo_Address.StateProvinceCode = umaCarta_Porte.USA_EstadoDestinatario;

@@ -264,12 +264,11 @@ namespace Integration.Fornecedores.UPS
                     httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + auxtoken);
 
                     var version = "v2403";
-                    var trackingno = N_Carta_Porte_Ext;
                     // Blocking with ConfigureAwait(false) keeps the continuation off any captured
                     // synchronization context, so the wait does not deadlock on a UI or ASP.NET
                     // context. The body is returned whatever the HTTP status, so the caller must
                     // read it to know whether the cancellation succeeded.
-                    var response = httpClient.DeleteAsync(URL + "api/shipments/" + version + "/void/cancel/" + trackingno).ConfigureAwait(false).GetAwaiter().GetResult();
+                    var response = httpClient.DeleteAsync(URL + "api/shipments/" + version + "/void/cancel/" + N_Carta_Porte_Ext).ConfigureAwait(false).GetAwaiter().GetResult();
                     var resultado = response.Content.ReadAsStringAsync().ConfigureAwait(false).GetAwaiter().GetResult();
 
                     return resultado;
