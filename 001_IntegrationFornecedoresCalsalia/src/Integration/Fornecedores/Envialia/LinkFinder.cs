@@ -14,7 +14,7 @@ namespace Integration.Fornecedores.Envialia
 
         public override string ToString()
         {
-            return Convert.ToString(Href + Convert.ToString("\n\t")) + Text;
+            return Href + "\n\t" + Text;
         }
     }
 
@@ -40,9 +40,8 @@ namespace Integration.Fornecedores.Envialia
 
                 // Removes every tag and the whitespace around it, leaving only the text between
                 // tags.
-                string t = Regex.Replace(value, @"\s*<.*?>\s*", "",
+                i.Text = Regex.Replace(value, @"\s*<.*?>\s*", "",
                     RegexOptions.Singleline);
-                i.Text = t;
 
                 list.Add(i);
             }
