@@ -326,7 +326,7 @@ namespace Integration.Fornecedores.UPS
         /// label (cropped when PNG), a 1-based sequence, the tracking number and the label type. The row
         /// count is zero when either call's status code is not "1".
         /// </summary>
-        public static DataTable Insert(ref clsCartas_Porte umaCarta_Porte, string UPS_Conta, string UPS_User, string UPS_Pass, string UPS_Servico, Action Inserir_Carta_Porte, clsContaTerceiros ContaTerceiros, TipoEtiqueta Etiqueta, clsContaTerceiros PagamanetoPagamentoDespesasAlfandegarias)
+        public static DataTable Insert(ref clsCartas_Porte umaCarta_Porte, string UPS_Conta, string UPS_User, string UPS_Pass, string UPS_Servico, Action Inserir_Carta_Porte, clsContaTerceiros ContaTerceiros, TipoEtiqueta Etiqueta, clsContaTerceiros PagamentoDespesasAlfandegarias)
         {
             try
             {
@@ -391,7 +391,7 @@ namespace Integration.Fornecedores.UPS
                     charges.Add(Shipmentcharge);
                     // A second charge, typed "02", is added only when the duties payer is not
                     // Cliente. It is billed to the account in
-                    // PagamanetoPagamentoDespesasAlfandegarias.
+                    // PagamentoDespesasAlfandegarias.
                     if (umaCarta_Porte.PagamentoDespesasAlfandegarias != PagamentoPortesTipo.Cliente)
                     {
                         Shipmentcharge = new Integration.Fornecedores.UPS.ShipWebReference1.ShipmentChargeType();
@@ -399,14 +399,14 @@ namespace Integration.Fornecedores.UPS
                         {
                             case PagamentoPortesTipo.Expedidor:
                                 Shipmentcharge.BillShipper = new Integration.Fornecedores.UPS.ShipWebReference1.BillShipperType();
-                                Shipmentcharge.BillShipper.AccountNumber = PagamanetoPagamentoDespesasAlfandegarias.Conta;
+                                Shipmentcharge.BillShipper.AccountNumber = PagamentoDespesasAlfandegarias.Conta;
                                 break;
                             case PagamentoPortesTipo.Terceiros:
                                 Shipmentcharge.BillThirdParty = new Integration.Fornecedores.UPS.ShipWebReference1.BillThirdPartyChargeType();
-                                Shipmentcharge.BillThirdParty.AccountNumber = PagamanetoPagamentoDespesasAlfandegarias.Conta;
+                                Shipmentcharge.BillThirdParty.AccountNumber = PagamentoDespesasAlfandegarias.Conta;
                                 Shipmentcharge.BillThirdParty.Address = new Integration.Fornecedores.UPS.ShipWebReference1.AccountAddressType();
-                                Shipmentcharge.BillThirdParty.Address.CountryCode = PagamanetoPagamentoDespesasAlfandegarias.Pais;
-                                Shipmentcharge.BillThirdParty.Address.PostalCode = PagamanetoPagamentoDespesasAlfandegarias.CodigoPostal;
+                                Shipmentcharge.BillThirdParty.Address.CountryCode = PagamentoDespesasAlfandegarias.Pais;
+                                Shipmentcharge.BillThirdParty.Address.PostalCode = PagamentoDespesasAlfandegarias.CodigoPostal;
                                 break;
                         }
                         Shipmentcharge.Type = "02";
@@ -444,21 +444,21 @@ namespace Integration.Fornecedores.UPS
                     ShipFrom.Name = Nome(umaCarta_Porte.NomeRemetente);
                     Shipment.ShipFrom = ShipFrom;
                     //Destinatario
-                    Integration.Fornecedores.UPS.ShipWebReference1.ShipToType Ship_To_Address = new Integration.Fornecedores.UPS.ShipWebReference1.ShipToType();
+                    Integration.Fornecedores.UPS.ShipWebReference1.ShipToType ShipTo = new Integration.Fornecedores.UPS.ShipWebReference1.ShipToType();
                     Integration.Fornecedores.UPS.ShipWebReference1.ShipToAddressType ShipTo_Address = new Integration.Fornecedores.UPS.ShipWebReference1.ShipToAddressType();
                     ShipTo_Address.AddressLine = Morada(umaCarta_Porte.Morada1Destinatario, umaCarta_Porte.Morada2Destinatario);
                     ShipTo_Address.City = umaCarta_Porte.CidadeDestinatario;
                     ShipTo_Address.PostalCode = CodigoPostal(umaCarta_Porte.CodigoPostalDestinatario);
                     ShipTo_Address.StateProvinceCode = umaCarta_Porte.USA_EstadoDestinatario;
                     ShipTo_Address.CountryCode = umaCarta_Porte.PaisDestinatario;
-                    Ship_To_Address.Address = ShipTo_Address;
+                    ShipTo.Address = ShipTo_Address;
                     // An empty Para falls back to the recipient name.
-                    Ship_To_Address.AttentionName = Nome(string.IsNullOrEmpty(umaCarta_Porte.Para) ? umaCarta_Porte.NomeDestinatario : umaCarta_Porte.Para);
-                    Ship_To_Address.Name = Nome(umaCarta_Porte.NomeDestinatario);
+                    ShipTo.AttentionName = Nome(string.IsNullOrEmpty(umaCarta_Porte.Para) ? umaCarta_Porte.NomeDestinatario : umaCarta_Porte.Para);
+                    ShipTo.Name = Nome(umaCarta_Porte.NomeDestinatario);
                     Integration.Fornecedores.UPS.ShipWebReference1.ShipPhoneType Ship_To_Phone = new Integration.Fornecedores.UPS.ShipWebReference1.ShipPhoneType();
                     Ship_To_Phone.Number = Telefone(umaCarta_Porte.TelefoneDestinatario);
-                    Ship_To_Address.Phone = Ship_To_Phone;
-                    Shipment.ShipTo = Ship_To_Address;
+                    ShipTo.Phone = Ship_To_Phone;
+                    Shipment.ShipTo = ShipTo;
                     //Ponto de entrega
                     if (!string.IsNullOrEmpty(umaCarta_Porte.AccessPointID) && umaCarta_Porte.AccessPointMorada != null)
                     {
@@ -477,7 +477,7 @@ namespace Integration.Fornecedores.UPS
 
                         var AddressPhone = new ShipPhoneType();
                         Ship_To_Phone.Number = Telefone(umaCarta_Porte.TelefoneDestinatario);
-                        Ship_To_Address.Phone = Ship_To_Phone;
+                        ShipTo.Phone = Ship_To_Phone;
 
                         Shipment.AlternateDeliveryAddress = AlternateDeliveryAddress;
                         Shipment.ShipmentIndicationType = new IndicationType[] { new IndicationType() { Code = "01" } };
