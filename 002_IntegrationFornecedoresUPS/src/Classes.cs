@@ -106,11 +106,10 @@ namespace Integration.Fornecedores.UPS
                     client.DefaultRequestHeaders.Add("transactionSrc", "testing");
                     client.DefaultRequestHeaders.Add("Authorization", "Bearer " + accessToken);
 
-                    var InquiryNumber = Carta_Porte_Ext;
-                    var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + InquiryNumber + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=false");
+                    var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + Carta_Porte_Ext + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=false");
                     var responseTRK = await requestTRK.Content.ReadAsStringAsync();
 
-                    RootTrackResponse resultTRK = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(responseTRK.ToString());
+                    RootTrackResponse resultTRK = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(responseTRK);
 
                     // Only the first shipment in the response is read. If trackResponse or
                     // shipment is missing or empty, the exception is caught and its message
@@ -168,18 +167,16 @@ namespace Integration.Fornecedores.UPS
 
                 try
                 {
-                    String accessToken = "";
-                     accessToken = ServiceUPS.GetAccessTokenAsync(ClientID, SecretID, TokenURL);
+                    String accessToken = ServiceUPS.GetAccessTokenAsync(ClientID, SecretID, TokenURL);
 
                 client.DefaultRequestHeaders.Add("transId", "string");
                     client.DefaultRequestHeaders.Add("transactionSrc", "testing");
                     client.DefaultRequestHeaders.Add("Authorization", "Bearer " + accessToken);
 
-                    var InquiryNumber = Carta_Porte_Ext.Referencia;
-                    var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + InquiryNumber + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=true");
+                    var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + Carta_Porte_Ext.Referencia + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=true");
                     var responseTRK = await requestTRK.Content.ReadAsStringAsync();
 
-                    RootTrackResponse resultTRK = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(responseTRK.ToString());
+                    RootTrackResponse resultTRK = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(responseTRK);
 
                     // Only the first package is ever examined, because the break at the end of the
                     // loop body runs unconditionally.
@@ -240,7 +237,7 @@ namespace Integration.Fornecedores.UPS
         /// </summary>
         public static List<UPSCartaPorte> lerFicheiro(String Ficheiro)
         {
-            List<UPSCartaPorte> petfirstClasses = new List<UPSCartaPorte>();
+            List<UPSCartaPorte> listaCartasPorte = new List<UPSCartaPorte>();
 
             decimal aux;
             DateTime auxDT = DateTime.Now;
@@ -344,14 +341,14 @@ namespace Integration.Fornecedores.UPS
                         decimal.TryParse(linhaCabecalho.IndexOf("Insured  Value") < 0 ? "" : linha[linhaCabecalho.IndexOf("Insured  Value")], out aux);
                         fic.InsuredValue = aux;
 
-                        petfirstClasses.Add(fic);
+                        listaCartasPorte.Add(fic);
 
                     }
 
                 }
             }
 
-            return petfirstClasses;
+            return listaCartasPorte;
         }
 
         /// <summary>
@@ -374,7 +371,7 @@ namespace Integration.Fornecedores.UPS
                     
                     if (!string.IsNullOrEmpty(response))
                     {
-                        RootTrackResponse result = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(response.ToString());
+                        RootTrackResponse result = Newtonsoft.Json.JsonConvert.DeserializeObject<RootTrackResponse>(response);
                         // The ID is the first non-empty reference number of the first package.
                         // When there is none, a new GUID is used instead, so every parcel always
                         // ends up with an ID.
@@ -499,10 +496,8 @@ namespace Integration.Fornecedores.UPS
                 client.DefaultRequestHeaders.Add("transactionSrc", "testing");
                 client.DefaultRequestHeaders.Add("Authorization", "Bearer " + accessToken);
 
-                var InquiryNumber = trackingNumber;
-                var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + InquiryNumber + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=false");
-                var responseTRK = await requestTRK.Content.ReadAsStringAsync();
-                return responseTRK;
+                var requestTRK = await client.GetAsync(URL + "api/track/v1/details/" + trackingNumber + "?locale=en_US&returnSignature=false&returnMilestones=false&returnPOD=false");
+                return await requestTRK.Content.ReadAsStringAsync();
 
             }
         }

@@ -783,20 +783,20 @@ namespace Integration.Fornecedores.UPS
                     // JsonConvert writes only the object's members, so the payload is wrapped by
                     // hand in a "ShipmentRequest" root object.
                     pedido = "{\"ShipmentRequest\":" + pedido + "}";
-                    var data = new StringContent(pedido.ToString(), Encoding.UTF8, "application/json");
+                    var data = new StringContent(pedido, Encoding.UTF8, "application/json");
 
                     var version = "v2403";
                     var response = httpClient.PostAsync(URL + "/api/shipments/" + version + "/ship?additionaladdressvalidation=string", data).ConfigureAwait(false).GetAwaiter().GetResult();
                     var resultado = response.Content.ReadAsStringAsync().ConfigureAwait(false).GetAwaiter().GetResult();
 
-                    RootShipmentResponse shipment = JsonConvert.DeserializeObject<RootShipmentResponse>(resultado.ToString());
+                    RootShipmentResponse shipment = JsonConvert.DeserializeObject<RootShipmentResponse>(resultado);
 
                     // A body without ShipmentResponse is read as an error list, and only its first
                     // error goes into the message. An empty errors array raises an index exception
                     // instead.
                     if (shipment.ShipmentResponse == null)
                     {
-                        ShipmentErrors shipmentErrors = JsonConvert.DeserializeObject<ShipmentErrors>(resultado.ToString());
+                        ShipmentErrors shipmentErrors = JsonConvert.DeserializeObject<ShipmentErrors>(resultado);
                         throw new Exception(shipmentErrors.response.errors[0].code + " - " + shipmentErrors.response.errors[0].message);
                     }
                     else
