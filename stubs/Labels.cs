@@ -8,8 +8,8 @@ using System.Text;
 namespace Stubs
 {
     /// <summary>
-    /// Draws the labels that the stand-in hands out: one-page PDFs, PNG images and ZPL, each showing
-    /// its lines of text.
+    /// Draws the labels that the stand-in hands out: one-page PDFs, PNG images and ZPL, each
+    /// showing its lines of text.
     /// </summary>
     public static class Labels
     {

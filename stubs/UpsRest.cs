@@ -143,12 +143,12 @@ namespace Stubs
             foreach (var weight in weights)
             {
                 var tracking = trackingNumbers?[stored.Packages.Count] ?? TrackingNumber(account);
+                var lines = new[] { "UPS", tracking, shipToName ?? "", shipToCity ?? "" };
                 stored.Packages.Add(new Package
                 {
                     TrackingNumber = tracking,
                     Weight = weight,
-                    Label = Convert.ToBase64String(stored.LabelFormat == "ZPL" ? Labels.Zpl("UPS", tracking, shipToName ?? "", shipToCity ?? "")
-                        : Labels.Png(1200, 1800, "UPS", tracking, shipToName ?? "", shipToCity ?? "")),
+                    Label = Convert.ToBase64String(stored.LabelFormat == "ZPL" ? Labels.Zpl(lines) : Labels.Png(1200, 1800, lines)),
                 });
             }
             stored.Number = stored.Packages[0].TrackingNumber;
