@@ -68,6 +68,8 @@ namespace Tests
             Assert.Equal(2, rows.Rows.Count);
             Assert.Equal(Server.Shipments[carta.Num_Carta_Porte_Ext].Packages.Select(p => p.TrackingNumber), rows.Rows.Cast<DataRow>().Select(r => (string)r["CartaPorte"]));
             Assert.Equal(new object[] { 1, 2 }, rows.Rows.Cast<DataRow>().Select(r => r["ID"]));
+            // The e-mails are flagged before the request is built: in transit, undeliverable, delivered.
+            Assert.Equal(new[] { "6", "7", "8" }, Sent(carta)["ShipmentRequest"]["Shipment"]["ShipmentServiceOptions"]["Notification"].Select(n => (string)n["NotificationCode"]));
             // 7.50 plus 1.10 a kilogram of the weights sent (2.4 and 1.0).
             Assert.Equal(11.24m, carta.UPSCustosExpedicao);
             foreach (DataRow row in rows.Rows)

@@ -581,6 +581,58 @@ namespace Integration.Fornecedores.UPS
                     httpClient.DefaultRequestHeaders.Add("transactionSrc", "testing");
                     httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + auxtoken);
 
+                    if (umaCarta_Porte.EmailQuantumView == null)
+                        umaCarta_Porte.EmailQuantumView = new List<clsEmailQuantumView>();
+
+                    // E-Mail que pretende receber a notificação de erro relativamente ao endereço.
+                    string auxemail = EmailGeral;
+                    // Each address below is matched case-insensitively against the list, added
+                    // once if missing, then flagged. Existing entries must have a non-null Email.
+                    if (!string.IsNullOrEmpty(auxemail))
+                    {
+                        clsEmailQuantumView email = umaCarta_Porte.EmailQuantumView.Where(x => x.Email.ToLower() == auxemail.ToLower()).FirstOrDefault();
+                        if (email == null)
+                        {
+                            email = new clsEmailQuantumView();
+                            email.Email = auxemail;
+                            umaCarta_Porte.EmailQuantumView.Add(email);
+                        }
+                        email.Erro = true;
+                    }
+                    // E-Mail User remetente
+                    auxemail = umaCarta_Porte.EmailRemetente;
+                    if (!string.IsNullOrEmpty(auxemail))
+                    {
+
+                        clsEmailQuantumView email = umaCarta_Porte.EmailQuantumView.Where(x => x.Email.ToLower() == auxemail.ToLower()).FirstOrDefault();
+                        if (email == null)
+                        {
+                            email = new clsEmailQuantumView();
+                            email.Email = auxemail;
+                            umaCarta_Porte.EmailQuantumView.Add(email);
+                        }
+                        // Enviar notificação do trajeto
+                        email.Envio = true;
+                        // Notificar quando for entregue
+                        email.Entregue = true;
+                    }
+                    // E-Mail User Destinatario
+                    auxemail = umaCarta_Porte.EmailDestinatario;
+                    if (!string.IsNullOrEmpty(auxemail))
+                    {
+                        clsEmailQuantumView email = umaCarta_Porte.EmailQuantumView.Where(x => x.Email.ToLower() == auxemail.ToLower()).FirstOrDefault();
+                        if (email == null)
+                        {
+                            email = new clsEmailQuantumView();
+                            email.Email = auxemail;
+                            umaCarta_Porte.EmailQuantumView.Add(email);
+                        }
+                        // Enviar notificação do trajeto
+                        email.Envio = true;
+                        // Notificar quando for entregue
+                        email.Entregue = true;
+                    }
+
                     // In the request below, a reference entry is null when the waybill number or
                     // customer reference is empty, so CartaPorte and ReferenciaCliente must be
                     // non-null. COD is sent only for Contra_Reembolso, in EUR, with the value's
@@ -723,58 +775,6 @@ namespace Integration.Fornecedores.UPS
                         };
                         Pedido.Shipment.AlternateDeliveryAddress = moradaAlternativa;
                         Pedido.Shipment.ShipmentIndicationType = new ShipmentIndicationType[] { new ShipmentIndicationType { Code = "01" } };
-                    }
-
-                    if (umaCarta_Porte.EmailQuantumView == null)
-                        umaCarta_Porte.EmailQuantumView = new List<clsEmailQuantumView>();
-
-                    // E-Mail que pretende receber a notificação de erro relativamente ao endereço.
-                    string auxemail = EmailGeral;
-                    // Each address below is matched case-insensitively against the list, added
-                    // once if missing, then flagged. Existing entries must have a non-null Email.
-                    if (!string.IsNullOrEmpty(auxemail))
-                    {
-                        clsEmailQuantumView email = umaCarta_Porte.EmailQuantumView.Where(x => x.Email.ToLower() == auxemail.ToLower()).FirstOrDefault();
-                        if (email == null)
-                        {
-                            email = new clsEmailQuantumView();
-                            email.Email = auxemail;
-                            umaCarta_Porte.EmailQuantumView.Add(email);
-                        }
-                        email.Erro = true;
-                    }
-                    // E-Mail User remetente
-                    auxemail = umaCarta_Porte.EmailRemetente;
-                    if (!string.IsNullOrEmpty(auxemail))
-                    {
-
-                        clsEmailQuantumView email = umaCarta_Porte.EmailQuantumView.Where(x => x.Email.ToLower() == auxemail.ToLower()).FirstOrDefault();
-                        if (email == null)
-                        {
-                            email = new clsEmailQuantumView();
-                            email.Email = auxemail;
-                            umaCarta_Porte.EmailQuantumView.Add(email);
-                        }
-                        // Enviar notificação do trajeto
-                        email.Envio = true;
-                        // Notificar quando for entregue
-                        email.Entregue = true;
-                    }
-                    // E-Mail User Destinatario
-                    auxemail = umaCarta_Porte.EmailDestinatario;
-                    if (!string.IsNullOrEmpty(auxemail))
-                    {
-                        clsEmailQuantumView email = umaCarta_Porte.EmailQuantumView.Where(x => x.Email.ToLower() == auxemail.ToLower()).FirstOrDefault();
-                        if (email == null)
-                        {
-                            email = new clsEmailQuantumView();
-                            email.Email = auxemail;
-                            umaCarta_Porte.EmailQuantumView.Add(email);
-                        }
-                        // Enviar notificação do trajeto
-                        email.Envio = true;
-                        // Notificar quando for entregue
-                        email.Entregue = true;
                     }
 
                     // CONFIGURAR PEDIDO
