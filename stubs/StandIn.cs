@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Linq;
 
@@ -63,8 +62,7 @@ namespace Stubs
 
         void Serve(HttpListenerContext ctx)
         {
-            // "//" is read as "/", since the callers join base addresses and paths both ways.
-            var path = Regex.Replace(ctx.Request.Url.AbsolutePath, "/{2,}", "/");
+            var path = ctx.Request.Url.AbsolutePath;
             try
             {
                 string body;

@@ -786,7 +786,7 @@ namespace Integration.Fornecedores.UPS
                     var data = new StringContent(pedido, Encoding.UTF8, "application/json");
 
                     var version = "v2403";
-                    var response = httpClient.PostAsync(URL + "/api/shipments/" + version + "/ship?additionaladdressvalidation=string", data).ConfigureAwait(false).GetAwaiter().GetResult();
+                    var response = httpClient.PostAsync(URL + "api/shipments/" + version + "/ship?additionaladdressvalidation=string", data).ConfigureAwait(false).GetAwaiter().GetResult();
                     var resultado = response.Content.ReadAsStringAsync().ConfigureAwait(false).GetAwaiter().GetResult();
 
                     RootShipmentResponse shipment = JsonConvert.DeserializeObject<RootShipmentResponse>(resultado);
