@@ -60,6 +60,7 @@ namespace Tests
         public void InsertAsync_books_a_shipment_with_a_cropped_label_per_package()
         {
             var carta = Shipment();
+            carta.EmailDestinatario = "compras@loja.example";
             var chamado = false;
 
             var rows = ServiceUPS.InsertAsync(ref carta, "A1B2C3", "11", () => chamado = carta.Num_Carta_Porte_Ext != null, Conta, TipoEtiqueta.PNG, null);
